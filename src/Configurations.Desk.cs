@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
 using System.Windows.Threading;
-using Message = LinakXDeskControls.MessageHandler;
 
 namespace CyreRel
 {
@@ -264,7 +263,7 @@ namespace CyreRel
                     deskSetup.Show();
                     deskSetup.TopMost = true;
                     deskSetup.FormClosing += (o, form) => { onClosingRunDeskConfiguration(); };
-                    Dispatcher.Run();
+                    Application.Run();
                 });
                 thread.SetApartmentState(System.Threading.ApartmentState.STA);
                 thread.Start();

@@ -1,9 +1,7 @@
-using LinakXDeskControls;
 using CyreRel.Properties;
 using System;
 using System.Windows.Forms;
 using System.Windows.Threading;
-using Message = LinakXDeskControls.MessageHandler;
 
 namespace CyreRel
 {
@@ -20,7 +18,7 @@ namespace CyreRel
 
                 viewer.setupProgressBar(Settings.Default.BREAKlarge_Current);
                 viewer.checkSmartDeskBreaks(Settings.Default.deskSitting);
-                Dispatcher.Run();
+                Application.Run();
             });
             thread.SetApartmentState(System.Threading.ApartmentState.STA);
             thread.Start();

@@ -113,7 +113,7 @@ namespace CyreRel
                         showDeskSetup
                         )
                     {
-                        // The setup window gets its own STA thread with a dispatcher loop, because
+                        // The setup window gets its own STA thread with a message loop, because
                         // this polling thread is neither STA nor pumping messages. Closing the
                         // window hands control back to the main window through updateDeskValues.
                         Thread setupWindow = new Thread(() =>
@@ -126,7 +126,7 @@ namespace CyreRel
                                 updateDeskValues();
                             };
 
-                            System.Windows.Threading.Dispatcher.Run();
+                            System.Windows.Forms.Application.Run();
                         });
                         setupWindow.SetApartmentState(ApartmentState.STA);
                         setupWindow.Start();

@@ -112,9 +112,9 @@ namespace CyreRel
                     deskPopup.TopMost = true;
                     deskPopup.setMode(mode);
                     deskPopup.SetDesktopLocation(0, 0);
-                    System.Windows.Threading.Dispatcher.Run();
+                    System.Windows.Forms.Application.Run();
                 }));
-            // The popup needs its own STA thread, and Dispatcher.Run keeps that thread processing
+            // The popup needs its own STA thread, and Application.Run keeps that thread processing
             // messages while the window is open.
             newWindowThread.SetApartmentState(ApartmentState.STA);
             newWindowThread.Start();

@@ -78,6 +78,13 @@ namespace CyreRel
                 ctrl.BackgroundImage = Properties.Resources.PauseLight;
         }
 
+        private void controlPause_MouseLeave(object sender, EventArgs e)
+        {
+            var ctrl = sender as Control;
+            if (ctrl != null)
+                ctrl.BackgroundImage = Properties.Resources.PauseDark;
+        }
+
         
         #endregion
     }

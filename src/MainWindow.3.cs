@@ -225,7 +225,7 @@ namespace CyreRel
                 breakWindowSetup = new BreakWindowSetup();
                 breakWindowSetup.Show();
                 breakWindowSetup.setBreakNumber(1);
-                Dispatcher.Run();
+                Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
             breakWindowThread.Start();
@@ -237,7 +237,7 @@ namespace CyreRel
                 breakWindowSetup = new BreakWindowSetup();
                 breakWindowSetup.Show();
                 breakWindowSetup.setBreakNumber(2);
-                Dispatcher.Run();
+                Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
             breakWindowThread.Start();
@@ -249,7 +249,7 @@ namespace CyreRel
                 breakWindowSetup = new BreakWindowSetup();
                 breakWindowSetup.Show();
                 breakWindowSetup.setBreakNumber(3);
-                Dispatcher.Run();
+                Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
             breakWindowThread.Start();
@@ -261,7 +261,7 @@ namespace CyreRel
                 breakWindowSetup = new BreakWindowSetup();
                 breakWindowSetup.Show();
                 breakWindowSetup.setBreakNumber(4);
-                Dispatcher.Run();
+                Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
             breakWindowThread.Start();
@@ -273,7 +273,7 @@ namespace CyreRel
                 breakWindowSetup = new BreakWindowSetup();
                 breakWindowSetup.Show();
                 breakWindowSetup.setBreakNumber(5);
-                Dispatcher.Run();
+                Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
             breakWindowThread.Start();

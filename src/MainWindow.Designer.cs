@@ -6,7 +6,6 @@ namespace CyreRel
 {
     partial class MainWindow
     {
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Path for the CyreRel folder
@@ -637,6 +636,7 @@ namespace CyreRel
             this.textBoxGOsmall.TabIndex = 50;
             this.textBoxGOsmall.Text = "00:00:00";
             this.textBoxGOsmall.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.textBoxGOsmall.TextChanged += new System.EventHandler(this.textBoxGOsmall_TextChanged);
             // 
             // enableNotifications
             // 
@@ -2971,135 +2971,12 @@ namespace CyreRel
 
         #endregion
 
-        private System.Windows.Forms.TabControl MainMenu;
 
-        private System.Windows.Forms.Panel topPanel;
-        private System.Windows.Forms.Panel panel1;
 
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem configureToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
 
-        private System.Windows.Forms.Panel menuPanel;
-        private System.Windows.Forms.Label labelMenu;
-        private System.Windows.Forms.Button dashboardButton;
-        private System.Windows.Forms.Button breakTimesButton;
-        private System.Windows.Forms.Button mouseConfigButton;
-        private System.Windows.Forms.Label labelMyWorkspace;
-        private System.Windows.Forms.Label labelPaidModules;
-        private System.Windows.Forms.Label dividerLabelMenu;
-        private System.Windows.Forms.Label mouseConnectionLabel;
-        private System.Windows.Forms.PictureBox mouseConnectionImage;
-        private System.Windows.Forms.Label numpadConnectionLabel;
-        private System.Windows.Forms.Label keyboardConnectionLabel;
-        private System.Windows.Forms.PictureBox NumpadConnectionImage;
-        private System.Windows.Forms.PictureBox keyboardConnectionImage;
-        private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.Label labelConnectedDevices;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Button myWorkspace;
-        private System.Windows.Forms.Button aboutCyreRel;
-        private System.Windows.Forms.Panel topSelectorPanel;
-        private System.Windows.Forms.TabPage DashboardTab;
-        private System.Windows.Forms.TabPage breakTimesTab;
         private System.Windows.Forms.Label remainingToSmallBreak;
-        private System.Windows.Forms.TabPage configurationTab;
-        private System.Windows.Forms.Label labelRemainigToLimit;
-        private System.Windows.Forms.Label labelRemainingToSmall;
-        private System.Windows.Forms.Label labelRemainingToLarge;
-        private System.Windows.Forms.Label labelTotalUsage;
-        private System.Windows.Forms.Panel panelIndicator;
-        private System.Windows.Forms.Label textBoxLargeBreak;
-        private System.Windows.Forms.Label textBoxDayLimit;
-        private System.Windows.Forms.Label textBoxShortBreak;
-        private System.Windows.Forms.Label textBoxTotalUsage;
-        private System.Windows.Forms.Label subLabelDashboard;
-        private System.Windows.Forms.Label dashboardTitle;
-        private System.Windows.Forms.PictureBox dashboardIcon;
-        private System.Windows.Forms.Label labelTimerExplanation;
-        private System.Windows.Forms.Label labelLanguage;
-        private System.Windows.Forms.ComboBox comboBoxLanguage;
-        private System.Windows.Forms.CheckBox checkBox_startOnBoot;
-        private System.Windows.Forms.Label labelDurationStandingTime;
-        private System.Windows.Forms.Label labelDurationLarge;
-        private System.Windows.Forms.Label labelDurationSmall;
-        private System.Windows.Forms.Label labeldurationTotal;
-        private System.Windows.Forms.CheckBox checkBox_checkForUpdates;
-        private System.Windows.Forms.Button button_manualUpdate;
-        private System.Windows.Forms.PictureBox pictureBox3;
-        private System.Windows.Forms.Label configurationTitle;
-        private System.Windows.Forms.TextBox textBoxWarningtime;
-        private System.Windows.Forms.Label labelDurationWaring;
-        private System.Windows.Forms.Label labelError;
-        private System.Windows.Forms.TextBox textBoxDailylimit;
-        private System.Windows.Forms.TextBox textBoxBREAKlarge;
-        private System.Windows.Forms.TextBox textBoxBREAKsmall;
-        private System.Windows.Forms.TextBox textBoxGOlarge;
-        private System.Windows.Forms.Label labelTimeToLarge;
-        private System.Windows.Forms.Label labelTimeToSmall;
-        private System.Windows.Forms.TextBox textboxStandingTime;
-        private System.Windows.Forms.Label labelLongBreak4;
-        private System.Windows.Forms.Label labelLongBreak3;
-        private System.Windows.Forms.Label labelLongBreak2;
-        private System.Windows.Forms.Label labelLongBreak1;
-        private System.Windows.Forms.Button configBreak4;
-        private System.Windows.Forms.Button configBreak3;
-        private System.Windows.Forms.Button configBreak2;
-        private System.Windows.Forms.Button configBreak1;
-        private System.Windows.Forms.Label labelLongBreak5;
-        private System.Windows.Forms.Button configBreak5;
-        private System.Windows.Forms.Button buttonDefault;
-        private System.Windows.Forms.Label settingsLabel;
-        private System.Windows.Forms.Button buttonSave;
-        private System.Windows.Forms.Panel settingsContainer;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.ComboBox soundSelector;
-        private System.Windows.Forms.CheckBox checkbox_playSound;
-        private System.Windows.Forms.Button browseFile;
-        private System.Windows.Forms.Button playDemo;
-        private System.ComponentModel.BackgroundWorker backgroundWorker1;
-        private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private System.Windows.Forms.PictureBox pictureBox2;
-        private System.Windows.Forms.Label breakTimesLabel;
-        private System.Windows.Forms.Label breakTimesSubLabel;
-        private System.Windows.Forms.TextBox textBoxGOsmall;
-        private System.Windows.Forms.CheckBox enableNotifications;
-        private System.Windows.Forms.Label notificationsLabel;
-        private System.Windows.Forms.CheckBox moveDeskBreak5;
-        private System.Windows.Forms.CheckBox moveDeskBreak4;
-        private System.Windows.Forms.CheckBox moveDeskBreak3;
-        private System.Windows.Forms.CheckBox moveDeskBreak2;
-        private System.Windows.Forms.CheckBox moveDeskBreak1;
-        private System.Windows.Forms.TabPage Statistics;
-        private System.Windows.Forms.Label statisticsLabel;
-        private System.Windows.Forms.PictureBox pictureBox5;
-        private System.Windows.Forms.PictureBox configuration;
-        private System.Windows.Forms.PictureBox notificationCentre;
-        private System.Windows.Forms.PictureBox updateIcon;
-        private System.Windows.Forms.CheckBox checkShowNotificationWindow;
-        private System.Windows.Forms.TabPage desk_config;
-        private System.Windows.Forms.TabPage mouse_config_tab;
         private bool isClosing;
-        private System.Windows.Forms.Label button_1;
-        private System.Windows.Forms.Label button_2;
-        private System.Windows.Forms.Label button_3;
-        private System.Windows.Forms.Label button_3_scroll_up;
-        private System.Windows.Forms.Label button_4;
-        private System.Windows.Forms.Label button_5;
-        private System.Windows.Forms.Label button_3_scroll_down;
-        private System.Windows.Forms.PictureBox mouse_buttons;
-        private System.Windows.Forms.ComboBox scroll_up_options;
         
-        private System.Windows.Forms.ComboBox thumb_button_2_options;
-        private System.Windows.Forms.ComboBox thumb_button_1_options;
-        private System.Windows.Forms.ComboBox middle_button_options;
-        private System.Windows.Forms.ComboBox right_button_options;
-        private System.Windows.Forms.ComboBox leftbutton_options;
-        private System.Windows.Forms.ComboBox scroll_down_options;
-        private System.Windows.Forms.Button restore_defaults;
 
         public static bool CanActivateDeskTabs()
         {

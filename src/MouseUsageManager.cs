@@ -430,7 +430,7 @@ namespace CyreRel
             // break.
             if (counterDeskStanding >= deskStanding && Settings.Default.deskSitting != "sitting" && Settings.Default.SmartDeskMove && showDeskNotification && Settings.Default.deskMoveUnlocked)
             {                
-                // Windows Forms windows need an STA thread, and Dispatcher.Run keeps that thread
+                // Windows Forms windows need an STA thread, and Application.Run keeps that thread
                 // pumping messages so the pop-up stays responsive.
                 Thread thread = new Thread(() =>
                 {
@@ -439,7 +439,7 @@ namespace CyreRel
                     deskPopup.TopMost = true;
                     deskPopup.setMode(Settings.Default.deskSitting);
                     deskPopup.SetDesktopLocation(0, 0);
-                    System.Windows.Threading.Dispatcher.Run();
+                    System.Windows.Forms.Application.Run();
                 });
 
                 thread.SetApartmentState(ApartmentState.STA);
@@ -686,7 +686,7 @@ namespace CyreRel
                 viewer.setupProgressBar(Settings.Default.BREAKlarge_Current);
                 viewer.checkSmartDeskBreaks(Settings.Default.deskSitting);
                 viewer.SetDesktopLocation(0, 0);
-                System.Windows.Threading.Dispatcher.Run();
+                System.Windows.Forms.Application.Run();
             });
 
             thread.SetApartmentState(ApartmentState.STA);

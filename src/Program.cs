@@ -114,6 +114,14 @@ namespace CyreRel
         public static bool unlocked = false;
 
         /// <summary>
+        /// Names of the JSON settings files in the CyreRel folder (MainWindow.BrimeViaLocation).
+        /// </summary>
+        public const string ExercisesFile = "exercises.json";
+        public const string DeskActivationFile = "deskCoachActivation.json";
+        public const string PractifitSettingsFile = "practifit.json";
+        public const string DebugFile = "debug.json";
+
+        /// <summary>
         /// Column 0 holds the text shown to the user and column 1 the key for the same action.
         /// </summary>
         public static string[,] options = new string[,] { { "No change", "noChange" }, { "Cut (Ctrl+X)", "cut" }, { "Select All (Ctrl+A)", "selectAll" }, { "Copy (Ctrl + C)", "copy" }, { "Paste (Ctrl + V)", "paste" }, { "Save (Ctrl + S)", "save" }, { "Print (Ctrl + P)", "print" }, { "Media - Volume up", "volUp" }, { "Media - Volume down", "volDown" },{ "Media - Volume mute", "volMute" }, { "Media - Next track", "nxtTrack" }, { "Media - Play / Pause", "PlayPause"},{ "Lock Device", "lockDevice" }, { "Task View", "taskView" },  { "Next Window", "nextWindow" }, { "Escape", "escape" }, { "Enter", "enter" }, { "Back", "back" } };

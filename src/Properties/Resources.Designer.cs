@@ -356,9 +356,9 @@ namespace CyreRel.Properties {
         /// <summary>
         ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap RGoxTornenor {
+        internal static System.Drawing.Bitmap RGoxPractifit {
             get {
-                object obj = ResourceManager.GetObject("RGoxTornenor", resourceCulture);
+                object obj = ResourceManager.GetObject("RGoxPractifit", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

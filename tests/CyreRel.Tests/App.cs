@@ -1,0 +1,93 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CyreRel.Tests
+{
+    /// <summary>
+    /// Starts the program once, through Program.Main, with its user settings, JSON settings and
+    /// USB device list in a fresh temporary folder, and gives the tests its main window.
+    /// </summary>
+    public class App
+    {
+        public static readonly string Folder = Path.Combine(Path.GetTempPath(), "cyrerel-tests-" + Guid.NewGuid().ToString("N"));
+        public static readonly string HidDevicesFile = Path.Combine(Folder, "hid-devices.txt");
+
+        public MainWindow Window { get; }
+
+        public App()
+        {
+            Directory.CreateDirectory(Folder);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Folder);
+            Environment.SetEnvironmentVariable("HID_DEVICES", HidDevicesFile);
+            MainWindow.BrimeViaLocation = Folder;
+
+            // ExecuteAssembly, unlike a call of Main, makes CyreRel the entry assembly that
+            // Application.ProductName reads.
+            Thread main = new Thread(() => AppDomain.CurrentDomain.ExecuteAssembly(typeof(Program).Assembly.Location)) { IsBackground = true };
+            main.SetApartmentState(ApartmentState.STA);
+            main.Start();
+            Assert.True(WaitUntil(() => Application.OpenForms.OfType<MainWindow>().Any(form => form.IsHandleCreated && form.Visible), 30000));
+            Window = Application.OpenForms.OfType<MainWindow>().First();
+        }
+
+        /// <summary>
+        /// Runs the action on the main window's thread.
+        /// </summary>
+        public void Ui(Action action) => Window.Invoke(action);
+
+        public T Ui<T>(Func<T> func) => (T)Window.Invoke(func);
+
+        public T Control<T>(string name) => (T)Get(Window, name);
+
+        public void Click(string handler) => Ui(() => Call(Window, handler, null, EventArgs.Empty));
+
+        public static object Get(object target, string field)
+        {
+            Type type = target as Type ?? target.GetType();
+            return type.GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .GetValue(target is Type ? null : target);
+        }
+
+        public static void Set(object target, string field, object value)
+        {
+            Type type = target as Type ?? target.GetType();
+            type.GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .SetValue(target is Type ? null : target, value);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            Type type = target as Type ?? target.GetType();
+            try
+            {
+                return type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                    .First(m => m.Name == method && m.GetParameters().Length == (args?.Length ?? 0))
+                    .Invoke(target is Type ? null : target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public static bool WaitUntil(Func<bool> condition, int milliseconds = 10000)
+        {
+            for (int waited = 0; waited < milliseconds; waited += 50)
+            {
+                if (condition()) return true;
+                Thread.Sleep(50);
+            }
+            return condition();
+        }
+    }
+
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<App>
+    {
+    }
+}
