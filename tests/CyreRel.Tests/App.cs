@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,6 +25,8 @@ namespace CyreRel.Tests
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Folder);
             Environment.SetEnvironmentVariable("HID_DEVICES", HidDevicesFile);
+            // Mono's X input method crashes the test host now and then on a key press.
+            Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
             MainWindow.BrimeViaLocation = Folder;
 
             // ExecuteAssembly, unlike a call of Main, makes CyreRel the entry assembly that
@@ -72,6 +75,14 @@ namespace CyreRel.Tests
             catch (TargetInvocationException e)
             {
                 throw e.InnerException;
+            }
+        }
+
+        public static void Xdotool(string arguments)
+        {
+            using (Process process = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false }))
+            {
+                process.WaitForExit();
             }
         }
 
