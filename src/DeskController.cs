@@ -248,8 +248,8 @@ namespace CyreRel
             }
         }
         /// <summary>
-        /// Raw height is bytes 4 and 5 of feature report 4, combined as 255 * byte5 + byte4.
-        /// Example: byte5 = 4 and byte4 = 176 give 1196. With several desks, the last one read
+        /// Raw height is bytes 4 and 5 of feature report 4, combined as 256 * byte5 + byte4.
+        /// Example: byte5 = 4 and byte4 = 176 give 1200. With several desks, the last one read
         /// wins. With none, the previous bytes are reused.
         /// </summary>
         public void readDeskHeight()
@@ -276,13 +276,13 @@ namespace CyreRel
                 }
 
             }
-            totalAmount = 255 * byte5 + byte4;
+            totalAmount = 256 * byte5 + byte4;
             
         }
 
         /// <summary>
         /// Returns the reading in saved-height units by reversing the conversion, with integer
-        /// truncation. Example: 1196 / 100 = 11, plus 60 gives 71.
+        /// truncation. Example: 1200 / 100 = 12, plus 60 gives 72.
         /// </summary>
         public int returnDeskHeight()
         {
@@ -309,7 +309,7 @@ namespace CyreRel
                     y++;
                 }
             }
-            totalAmount = 255 * byte5 + byte4;
+            totalAmount = 256 * byte5 + byte4;
             totalAmount = (totalAmount / 100) + 60;
             return (int)totalAmount;
         }

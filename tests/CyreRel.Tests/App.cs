@@ -28,6 +28,10 @@ namespace CyreRel.Tests
             // Mono's X input method crashes the test host now and then on a key press.
             Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
             MainWindow.BrimeViaLocation = Folder;
+            // The tests of the licensed modules begin behind their licences.
+            Properties.Settings.Default.deskMoveUnlocked = true;
+            Properties.Settings.Default.practifitUnlocked = true;
+            Properties.Settings.Default.Save();
 
             // ExecuteAssembly, unlike a call of Main, makes CyreRel the entry assembly that
             // Application.ProductName reads.
@@ -84,6 +88,13 @@ namespace CyreRel.Tests
             {
                 process.WaitForExit();
             }
+        }
+
+        public static T WaitFor<T>(Func<T> find, int milliseconds = 10000) where T : class
+        {
+            T found = null;
+            Assert.True(WaitUntil(() => (found = find()) != null, milliseconds));
+            return found;
         }
 
         public static bool WaitUntil(Func<bool> condition, int milliseconds = 10000)

@@ -61,6 +61,7 @@ namespace CyreRel.Tests
                 Settings.Default.scrollUpUser = "selectAll";
                 Settings.Default.scrollDownUser = "volMute";
                 App.Xdotool("search --name \"hook target\" windowactivate --sync mousemove --window %1 50 50");
+                Assert.True(App.WaitUntil(() => app.Ui(() => Form.ActiveForm == target)));
                 int keys = Settings.Default.day1Keys;
 
                 App.Xdotool("click 4");

@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CyreRel.Properties;
+using Xunit;
+
+namespace CyreRel.Tests
+{
+    /// <summary>
+    /// The desk, the mouse, the keyboards and the light through the HidLibrary stand-in.
+    /// </summary>
+    [Collection("App")]
+    public class UsbTests
+    {
+        private const string Desk = "0x12d3 0x0002 64\n";
+        private const string MouseAndSplitKeyboard = "1241 41118 8\n1241 41118 65\n2321 8584 6\n2321 8584 8\n";
+
+        private readonly App app;
+
+        public UsbTests(App app)
+        {
+            this.app = app;
+        }
+
+        /// <summary>
+        /// Runs the action with the console captured and returns what was written meanwhile.
+        /// </summary>
+        private static string CaptureConsole(Func<string, bool> until)
+        {
+            TextWriter console = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(output));
+            try
+            {
+                App.WaitUntil(() => until(output.ToString()), 6000);
+                return output.ToString();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+        }
+
+        [Fact]
+        public void APluggedDeskIsSetUpWithTheWizardAndMovedByTheDeskButtons()
+        {
+            Settings.Default.deskSittingHeight = 0;
+            Settings.Default.deskStandingHeight = 0;
+            File.WriteAllText(App.HidDevicesFile, Desk);
+            Assert.True(App.WaitUntil(() => Settings.Default.LinakDeskStatus));
+            Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<Label>("labelConnectionStatusDesk").Text) == "Connected"));
+
+            // The stand-in desk starts at 70 cm and moves 1 mm a step.
+            DeskSetup wizard = App.WaitFor(() => Application.OpenForms.OfType<DeskSetup>().FirstOrDefault());
+            Action save = () => wizard.Invoke(new Action(() => App.Call(wizard, "saveButton_Click", null, EventArgs.Empty)));
+            save();
+            for (int step = 0; step < 30; step++) DeskController.Instance.sendDeskUp();
+            save();
+            for (int step = 0; step < 60; step++) DeskController.Instance.sendDeskUp();
+            save();
+            Assert.Equal(new[] { 70, 73, 79 }, new[] { Settings.Default.deskSittingHeight, Settings.Default.deskSitStandHeight, Settings.Default.deskStandingHeight });
+            wizard.Invoke(new Action(() => App.Call(wizard, "sitDown_Click", null, EventArgs.Empty)));
+            Assert.True(App.WaitUntil(() => DeskController.Instance.returnDeskHeight() == 70));
+            Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<TextBox>("textboxStandingHeight").Text) == "79 cm"));
+
+            app.Click("ManualStandingMode_Click");
+            app.Click("StopDeskMove_Click");
+            System.Threading.Thread.Sleep(500);
+            Assert.True(DeskController.Instance.returnDeskHeight() < 79);
+
+            app.Click("ManualDynamicMode_Click");
+            Assert.True(App.WaitUntil(() => DeskController.Instance.returnDeskHeight() == 73));
+            Assert.Equal("sit/stand", Settings.Default.deskSitting);
+
+            File.WriteAllText(App.HidDevicesFile, "");
+            Assert.True(App.WaitUntil(() => !Settings.Default.LinakDeskStatus));
+            Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<Label>("labelConnectionStatusDesk").Text) == "Disconnected"));
+        }
+
+        [Fact]
+        public void MouseAndKeyboardShowOnlineAndTakeTheLedColourOfTheBreakState()
+        {
+            File.WriteAllText(App.HidDevicesFile, MouseAndSplitKeyboard);
+            Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<Label>("keyboardConnectionLabel").Text) == "BrimeVia Split Break Keyboard"));
+            Assert.True(Settings.Default.MouseConnected);
+
+            string red = BitConverter.ToString((byte[])App.Call(typeof(MouseLedManager), "GenerateColourPacket", (byte)255, (byte)0, (byte)0));
+            string written = CaptureConsole(output =>
+            {
+                MouseLedManager.Instance.updateIndicator(Program.indicatorModes.RED_ON);
+                return output.Contains("#3 <- 30-91-01");
+            });
+            Assert.Contains("HID hid#vid_04d9&pid_a09e#1 <- 00-" + red, written);
+            Assert.Contains("HID hid#vid_0911&pid_2188#3 <- 30-91-01-00-00-00-00-00", written);
+
+            File.WriteAllText(App.HidDevicesFile, "");
+            Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<Label>("keyboardConnectionLabel").Text) == "BrimeVia Break Keyboard"));
+            Assert.False(Settings.Default.MouseConnected);
+        }
+    }
+}
