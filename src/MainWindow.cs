@@ -797,7 +797,7 @@ namespace CyreRel
                 {
                     if (csvLanguageData[0].Count > selectedLanguage)
                     {
-                        if (csvLanguageData[i][0].Equals(name))
+                        if (csvLanguageData[i].Count > 0 && csvLanguageData[i][0].Equals(name))
                         {
                             try
                             {
@@ -837,7 +837,7 @@ namespace CyreRel
                 {
                     if (csvLanguageData[0].Count > selectedLanguage)
                     {
-                        if (csvLanguageData[i][0].Equals(name))
+                        if (csvLanguageData[i].Count > 0 && csvLanguageData[i][0].Equals(name))
                         {
                             try
                             {
@@ -876,7 +876,7 @@ namespace CyreRel
                 {
                     if (csvLanguageData[0].Count > selectedLanguage)
                     {
-                        if (csvLanguageData[i][0].Equals(name))
+                        if (csvLanguageData[i].Count > 0 && csvLanguageData[i][0].Equals(name))
                         {
                             try
                             {

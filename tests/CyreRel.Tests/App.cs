@@ -28,6 +28,8 @@ namespace CyreRel.Tests
             // Mono's X input method crashes the test host now and then on a key press.
             Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
             MainWindow.BrimeViaLocation = Folder;
+            // Started from its output folder, as the README says: exercises are read from there.
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             // The tests of the licensed modules begin behind their licences.
             Properties.Settings.Default.deskMoveUnlocked = true;
             Properties.Settings.Default.practifitUnlocked = true;
@@ -95,6 +97,55 @@ namespace CyreRel.Tests
             T found = null;
             Assert.True(WaitUntil(() => (found = find()) != null, milliseconds));
             return found;
+        }
+
+        /// <summary>
+        /// The open forms, read while other threads may open and close forms.
+        /// </summary>
+        public static Form[] Forms()
+        {
+            try { return Application.OpenForms.Cast<Form>().ToArray(); }
+            catch (InvalidOperationException) { return new Form[0]; }
+        }
+
+        /// <summary>
+        /// Runs the action and waits for the form of that type that it opens.
+        /// </summary>
+        public static T OpenForm<T>(Action open) where T : Form
+        {
+            Form[] before = Forms();
+            open();
+            return WaitFor(() => Forms().OfType<T>().FirstOrDefault(form => form.IsHandleCreated && !before.Contains(form)));
+        }
+
+        /// <summary>
+        /// Waits for a message box, closes it and returns its text.
+        /// </summary>
+        public static string CloseMessageBox()
+        {
+            Form box = WaitFor(() => Forms().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm"));
+            box.Invoke(new Action(box.Close));
+            return (string)Get(box, "msgbox_text");
+        }
+
+        /// <summary>
+        /// Captures the console until the condition holds on what was written (6 s at most) and
+        /// returns what was written.
+        /// </summary>
+        public static string CaptureConsole(Func<string, bool> until)
+        {
+            TextWriter console = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(output));
+            try
+            {
+                App.WaitUntil(() => until(output.ToString()), 6000);
+                return output.ToString();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
         }
 
         public static bool WaitUntil(Func<bool> condition, int milliseconds = 10000)

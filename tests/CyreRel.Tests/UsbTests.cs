@@ -23,25 +23,6 @@ namespace CyreRel.Tests
             this.app = app;
         }
 
-        /// <summary>
-        /// Runs the action with the console captured and returns what was written meanwhile.
-        /// </summary>
-        private static string CaptureConsole(Func<string, bool> until)
-        {
-            TextWriter console = Console.Out;
-            var output = new StringWriter();
-            Console.SetOut(TextWriter.Synchronized(output));
-            try
-            {
-                App.WaitUntil(() => until(output.ToString()), 6000);
-                return output.ToString();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-        }
-
         [Fact]
         public void APluggedDeskIsSetUpWithTheWizardAndMovedByTheDeskButtons()
         {
@@ -52,7 +33,7 @@ namespace CyreRel.Tests
             Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<Label>("labelConnectionStatusDesk").Text) == "Connected"));
 
             // The stand-in desk starts at 70 cm and moves 1 mm a step.
-            DeskSetup wizard = App.WaitFor(() => Application.OpenForms.OfType<DeskSetup>().FirstOrDefault());
+            DeskSetup wizard = App.WaitFor(() => App.Forms().OfType<DeskSetup>().FirstOrDefault(form => form.IsHandleCreated));
             Action save = () => wizard.Invoke(new Action(() => App.Call(wizard, "saveButton_Click", null, EventArgs.Empty)));
             save();
             for (int step = 0; step < 30; step++) DeskController.Instance.sendDeskUp();
@@ -86,7 +67,7 @@ namespace CyreRel.Tests
             Assert.True(Settings.Default.MouseConnected);
 
             string red = BitConverter.ToString((byte[])App.Call(typeof(MouseLedManager), "GenerateColourPacket", (byte)255, (byte)0, (byte)0));
-            string written = CaptureConsole(output =>
+            string written = App.CaptureConsole(output =>
             {
                 MouseLedManager.Instance.updateIndicator(Program.indicatorModes.RED_ON);
                 return output.Contains("#3 <- 30-91-01");
