@@ -55,7 +55,8 @@ namespace CyreRel.Tests
             Settings.Default.BREAKlarge_Current = 3;
             var manager = new MouseUsageManager();
             BreakWindow window = OpenBreakWindow(manager);
-            Assert.Equal(new[] { "Stretch", "Walk to the window.", "00:03" }, new[] { Text(window, "breakTitle"), Text(window, "breakText"), Text(window, "breakCounter") });
+            Assert.Equal(new[] { "Stretch", "Walk to the window." }, new[] { Text(window, "breakTitle"), Text(window, "breakText") });
+            Assert.True(App.WaitUntil(() => Text(window, "breakCounter") == "00:03"));
 
             App.Call(manager, "performStep");
             App.Call(manager, "performStep");

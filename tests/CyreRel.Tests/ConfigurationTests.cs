@@ -149,7 +149,8 @@ namespace CyreRel.Tests
 
             string chime = Path.Combine(App.Folder, "chime.wav");
             File.WriteAllBytes(chime, new byte[44]);
-            Form dialog = App.OpenForm<Form>(() => app.Window.BeginInvoke(new Action(() => App.Call(app.Window, "browseFile_Click", null, EventArgs.Empty))));
+            app.Window.BeginInvoke(new Action(() => App.Call(app.Window, "browseFile_Click", null, EventArgs.Empty)));
+            Form dialog = App.WaitFor(() => App.Forms().FirstOrDefault(form => form.Text == "Open" && form.IsHandleCreated));
             dialog.Invoke(new Action(() =>
             {
                 Control[] controls = Descendants(dialog).ToArray();

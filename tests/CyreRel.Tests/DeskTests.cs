@@ -66,7 +66,7 @@ namespace CyreRel.Tests
             for (int second = 0; second < 3; second++) App.Call(reminders, "deskTimerEvent", null, EventArgs.Empty);
             Assert.Empty(App.Forms().OfType<DeskPopupSitting>());
             DeskPopupSitting popup = App.OpenForm<DeskPopupSitting>(() => App.Call(reminders, "deskTimerEvent", null, EventArgs.Empty));
-            Assert.Equal("Sitting time is up!", popup.Invoke(new Func<string>(() => ((Label)App.Get(popup, "deskMoveTitle")).Text)));
+            Assert.True(App.WaitUntil(() => (string)popup.Invoke(new Func<string>(() => ((Label)App.Get(popup, "deskMoveTitle")).Text)) == "Sitting time is up!"));
             popup.Invoke(new Action(() => App.Call(popup, "ignore_Click", null, EventArgs.Empty)));
             Assert.True(Settings.Default.deskModeChanged);
 
@@ -75,6 +75,24 @@ namespace CyreRel.Tests
             for (int second = 0; second < 10; second++) App.Call(reminders, "deskTimerEvent", null, EventArgs.Empty);
             Thread.Sleep(500);
             Assert.Empty(App.Forms().OfType<DeskPopupSitting>());
+        }
+
+        [Fact]
+        public void SittingAndStandingTimesAreEditedAndSmartMovesSwitchedOn()
+        {
+            app.Click("editDeskSettings_Click");
+            app.Ui(() =>
+            {
+                app.Control<TextBox>("textboxDeskMoveUpTime").Text = "00:45:00";
+                app.Control<TextBox>("textboxMoveDeskDownTime").Text = "00:15:00";
+            });
+            app.Click("editDeskSettings_Click");
+            Assert.Equal(new[] { 2700, 900 }, new[] { Settings.Default.sittingTime, Settings.Default.standingTime });
+
+            app.Ui(() => app.Control<CheckBox>("lockDeskMoveSmart").Checked = false);
+            Assert.True(Settings.Default.SmartDeskMove);
+            app.Ui(() => app.Control<CheckBox>("lockDeskMoveSmart").Checked = true);
+            Assert.False(Settings.Default.SmartDeskMove);
         }
 
         [Fact]

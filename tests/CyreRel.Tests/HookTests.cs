@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using CyreRel.Properties;
 using Xunit;
@@ -65,7 +66,9 @@ namespace CyreRel.Tests
                 int keys = Settings.Default.day1Keys;
 
                 App.Xdotool("click 4");
-                Assert.True(App.WaitUntil(() => app.Ui(() => pressed.Contains(Keys.Control | Keys.A)), 3000));
+                // Mono may hand the A to the form without the Control flag: both keys reach it.
+                Assert.True(App.WaitUntil(() => app.Ui(() => pressed.Any(key => (key & Keys.KeyCode) == Keys.A)), 3000));
+                Assert.Contains(Keys.ControlKey, app.Ui(() => pressed.Select(key => key & Keys.KeyCode).ToArray()));
 
                 // The mute key comes back from the display to the keyboard hook as one key press.
                 keys = Settings.Default.day1Keys;

@@ -60,6 +60,14 @@ namespace CyreRel.Tests
             app.Click("buttonDefault_Click");
             Assert.Equal(600, Settings.Default.GOsmall_Current);
             Assert.Equal("00:10:00", app.Ui(() => goSmall.Text));
+
+            var notifications = app.Control<CheckBox>("enableNotifications");
+            app.Ui(() => notifications.Checked = false);
+            Assert.False(Settings.Default.notificationsEnabled || app.Ui(() => app.Control<Button>("configBreak1").Enabled));
+            app.Ui(() => notifications.Checked = true);
+            Assert.True(Settings.Default.notificationsEnabled);
+            app.Ui(() => app.Control<CheckBox>("moveDeskBreak3").Checked = false);
+            Assert.False(Settings.Default.break3DeskMove);
         }
 
         [Fact]
