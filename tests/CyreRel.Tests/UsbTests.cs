@@ -13,7 +13,8 @@ namespace CyreRel.Tests
     [Collection("App")]
     public class UsbTests
     {
-        private const string Desk = "0x12d3 0x0002 64\n";
+        // On the second line: a desk of its own in the stand-in (the desk tests use the first).
+        private const string Desk = "\n0x12d3 0x0002 64\n";
         private const string MouseAndSplitKeyboard = "1241 41118 8\n1241 41118 65\n2321 8584 6\n2321 8584 8\n";
 
         private readonly App app;
@@ -26,6 +27,8 @@ namespace CyreRel.Tests
         [Fact]
         public void APluggedDeskIsSetUpWithTheWizardAndMovedByTheDeskButtons()
         {
+            File.WriteAllText(App.HidDevicesFile, "");
+            Assert.True(App.WaitUntil(() => !Settings.Default.LinakDeskStatus));
             Settings.Default.deskSittingHeight = 0;
             Settings.Default.deskStandingHeight = 0;
             File.WriteAllText(App.HidDevicesFile, Desk);
@@ -42,16 +45,16 @@ namespace CyreRel.Tests
             save();
             Assert.Equal(new[] { 70, 73, 79 }, new[] { Settings.Default.deskSittingHeight, Settings.Default.deskSitStandHeight, Settings.Default.deskStandingHeight });
             wizard.Invoke(new Action(() => App.Call(wizard, "sitDown_Click", null, EventArgs.Empty)));
-            Assert.True(App.WaitUntil(() => DeskController.Instance.returnDeskHeight() == 70));
-            Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<TextBox>("textboxStandingHeight").Text) == "79 cm"));
+            Assert.True(App.WaitUntil(() => DeskController.Instance.returnDeskHeight() == 70), "sat down");
+            Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<TextBox>("textboxStandingHeight").Text) == "79 cm"), "heights shown");
 
             app.Click("ManualStandingMode_Click");
             app.Click("StopDeskMove_Click");
             System.Threading.Thread.Sleep(500);
-            Assert.True(DeskController.Instance.returnDeskHeight() < 79);
+            Assert.True(DeskController.Instance.returnDeskHeight() < 79, "stopped");
 
             app.Click("ManualDynamicMode_Click");
-            Assert.True(App.WaitUntil(() => DeskController.Instance.returnDeskHeight() == 73));
+            Assert.True(App.WaitUntil(() => DeskController.Instance.returnDeskHeight() == 73), "sit/stand height " + DeskController.Instance.returnDeskHeight());
             Assert.Equal("sit/stand", Settings.Default.deskSitting);
 
             File.WriteAllText(App.HidDevicesFile, "");
