@@ -410,7 +410,7 @@ namespace CyreRel
             string practice = "Practice" + rInt;
 
             //Set the picture
-            string imagePath = "Practices\\" + practice + "\\" + practice + ".jpg";
+            string imagePath = "Practices/" + practice + "/" + practice + ".jpg";
             try
             {
                 // A missing picture leaves the box empty. FromFile keeps the file open for as long

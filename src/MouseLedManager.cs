@@ -739,10 +739,10 @@ namespace CyreRel
                         break;
                 }
 
-                // Exits early when no mouse or keyboard has both interfaces and no status light is
-                // present. currentMode still takes the mode, so the retry timer stops re-sending
-                // it, and no lock-out window starts.
-                if (((devices_65.Count() == 0 || devices_8.Count() == 0) && (kb_split_devices_6.Count() == 0 || kb_split_devices_8.Count() == 0) && (kb_compact_devices_6.Count() == 0 || kb_compact_devices_8.Count() == 0) && (blk_devices_9.Count() == 0)) )
+                // Exits early when no mouse, keyboard or numpad has both interfaces and no status
+                // light is present. currentMode still takes the mode, so the retry timer stops
+                // re-sending it, and no lock-out window starts.
+                if (((devices_65.Count() == 0 || devices_8.Count() == 0) && (kb_split_devices_6.Count() == 0 || kb_split_devices_8.Count() == 0) && (kb_compact_devices_6.Count() == 0 || kb_compact_devices_8.Count() == 0) && (kb_numpad_devices_6.Count() == 0 || kb_numpad_devices_8.Count() == 0) && (blk_devices_9.Count() == 0)) )
                 {
                     settingColour = false;
                     currentMode = mode;

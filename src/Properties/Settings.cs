@@ -4,6 +4,8 @@ namespace CyreRel.Properties
 {
     internal sealed partial class Settings
     {
+        private static readonly object saveLock = new object();
+
         public Settings()
         {
             // Mono's settings provider saves a setting that was never assigned as an empty value,
@@ -15,6 +17,15 @@ namespace CyreRel.Properties
                     this[property.Name] = this[property.Name];
                 }
             };
+        }
+
+        // Several threads save the settings; two saves at once break user.config.
+        public override void Save()
+        {
+            lock (saveLock)
+            {
+                base.Save();
+            }
         }
     }
 }

@@ -134,6 +134,7 @@ namespace CyreRel.Tests
             Settings.Default.longBreaksToday = 0;
             BreakWindow window = App.OpenForm<BreakWindow>(() => app.Click("testButtonPractice_Click"));
             Assert.Equal("Shoulder rolls", Text(window, "exerciseTitle"));
+            Assert.True((bool)window.Invoke(new Func<bool>(() => ((PictureBox)App.Get(window, "exercisePicture")).Image != null)));
             Close(window);
         }
     }

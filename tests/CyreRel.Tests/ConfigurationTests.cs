@@ -107,6 +107,32 @@ namespace CyreRel.Tests
         }
 
         [Fact]
+        public void SavesFromSeveralThreadsAtOnceLeaveEachSettingOnce()
+        {
+            Exception failure = null;
+            var savers = Enumerable.Range(0, 4).Select(_ => new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    for (int save = 0; save < 25; save++) Settings.Default.Save();
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            })).ToList();
+            savers.ForEach(saver => saver.Start());
+            savers.ForEach(saver => saver.Join());
+            Assert.Null(failure);
+            foreach (string file in Directory.GetFiles(App.Folder, "user.config", SearchOption.AllDirectories))
+            {
+                var names = System.Xml.Linq.XDocument.Load(file).Descendants("setting").Select(setting => (string)setting.Attribute("name")).ToList();
+                Assert.Equal(Settings.Default.Properties.Count, names.Distinct().Count());
+                Assert.Equal(names.Count, names.Distinct().Count());
+            }
+        }
+
+        [Fact]
         public void TheSideButtonsConfigurationIconAndLinksOpenTheirPages()
         {
             app.Click("BreakTimesButton_Click");

@@ -46,6 +46,8 @@ namespace CyreRel.Tests
         [Fact]
         public void TheLightGetsTheBlinkColourAndWritesWaitWhileTheLeftButtonIsHeld()
         {
+            // A write in the last 2 seconds would defer the plugged light's write.
+            System.Threading.Thread.Sleep(2500);
             File.WriteAllText(App.HidDevicesFile, "10168 493 9\n");
             Assert.True(App.WaitUntil(() => App.CaptureConsole(output => output.Contains("<- 01-6E")).Contains("<- 01-6E")));
             System.Threading.Thread.Sleep(2500);

@@ -82,5 +82,24 @@ namespace CyreRel.Tests
             Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<Label>("keyboardConnectionLabel").Text) == "BrimeVia Break Keyboard"));
             Assert.False(Settings.Default.MouseConnected);
         }
+
+        [Fact]
+        public void ANumpadOnItsOwnTakesTheLedColourOfTheBreakState()
+        {
+            File.WriteAllText(App.HidDevicesFile, "9610 8448 6\n9610 8448 8\n");
+            Assert.True(App.WaitUntil(() => Settings.Default.NumpadKeyboardConnected));
+
+            // A change of mode: a deferred mode equal to the applied one is not retried.
+            var mode = Equals(App.Get(MouseLedManager.Instance, "currentMode"), Program.indicatorModes.RED_ON) ? Program.indicatorModes.RED_GLOW : Program.indicatorModes.RED_ON;
+            string written = App.CaptureConsole(output =>
+            {
+                if (output == "") MouseLedManager.Instance.updateIndicator(mode);
+                return output.Contains("<- 30-91-01");
+            });
+            Assert.Contains("HID hid#vid_258a&pid_2100#1 <- 30-91-01-00-00-00-00-00", written);
+
+            File.WriteAllText(App.HidDevicesFile, "");
+            Assert.True(App.WaitUntil(() => !Settings.Default.NumpadKeyboardConnected));
+        }
     }
 }
