@@ -161,7 +161,6 @@ static KeySym keysym_of_virtual_key(uint16_t vk)
     case 0xB3: return XF86XK_AudioPlay;
     }
     if (vk >= 'A' && vk <= 'Z') return XK_a + (vk - 'A');
-    if (vk >= '0' && vk <= '9') return XK_0 + (vk - '0');
     return NoSymbol;
 }
 
