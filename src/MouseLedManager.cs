@@ -105,9 +105,8 @@ namespace CyreRel
 
         /// <summary>
         /// Polls once a second for the five vendor and product pairs. New device paths are first
-        /// appended to the live lists, so the colour push below sees them in either the old or the
-        /// new list. The lists are then replaced by this pass's candidates, which drops unplugged
-        /// devices.
+        /// appended to the live lists to mark a change. The lists are then replaced by this pass's
+        /// candidates, which drops unplugged devices, and the colour push below walks them.
         /// </summary>
         private void checkNewDevices()
         {
@@ -319,13 +318,6 @@ namespace CyreRel
                     }
                 }
 
-                // Re-sends the current mode only when a device was added, so a newly plugged
-                // device shows it. Removals trigger no write.
-                if (changedFound)
-                {
-                    updateIndicator(currentMode);
-                }
-
                 // Assigning this pass's candidates drops any device not seen in this pass.
                 kb_split_devices_6 = kb_split_candidates_6;
                 kb_split_devices_8 = kb_split_candidates_8;
@@ -340,6 +332,13 @@ namespace CyreRel
                 devices_65 = candidates_65;
 
                 blk_devices_9 = blk_candidates_9;
+
+                // Re-sends the current mode only when a device was added, so a newly plugged
+                // device shows it. Removals trigger no write.
+                if (changedFound)
+                {
+                    updateIndicator(currentMode);
+                }
 
                 // The flags come from the 8-byte mouse list and the 6-byte keyboard lists only.
                 // Status lights set no flag.
