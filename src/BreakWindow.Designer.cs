@@ -17,6 +17,8 @@ namespace CyreRel
 			{
 				components.Dispose();
 			}
+			// The exercise picture holds its file open until it is disposed.
+			if (disposing) exercisePicture.Image?.Dispose();
 			base.Dispose(disposing);
 		}
 

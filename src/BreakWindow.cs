@@ -328,9 +328,11 @@ namespace CyreRel
             string breakRSS = "";
             try
             {
-                XmlReader reader = XmlReader.Create(url);
-                SyndicationFeed feed = SyndicationFeed.Load(reader);
-                reader.Close();
+                SyndicationFeed feed;
+                using (XmlReader reader = XmlReader.Create(url))
+                {
+                    feed = SyndicationFeed.Load(reader);
+                }
                 
                 int counter = 0;
                 foreach (SyndicationItem item in feed.Items)
@@ -352,10 +354,10 @@ namespace CyreRel
                             // longer than 303 characters.
                             breakRSS = removedExtraWhitespaces.Length > 300 ? removedExtraWhitespaces.Substring(0, 300) + "..." : removedExtraWhitespaces;
                         }
-                        catch (ArgumentOutOfRangeException)
+                        catch (Exception e) when (e is ArgumentOutOfRangeException || e is NullReferenceException)
                         {
-                            // Only this exception is handled per item; the title then shows
-                            // rssError and the body keeps whatever it held before.
+                            // An item without a title or summary: the title then shows rssError
+                            // and the body keeps whatever it held before.
                             titleRSS = rssError;
                         }
                     }
@@ -367,10 +369,9 @@ namespace CyreRel
                 breakText.Text = breakRSS;
 
             }
-            catch (FileNotFoundException)
+            catch (Exception e) when (e is FileNotFoundException || e is System.Net.WebException || e is XmlException)
             {
-                // Only a missing local file is caught here; other load or parse errors leave this
-                // method.
+                // A missing file, an unreachable feed or a document that is no feed.
                 titleRSS = rssError;
                 breakTitle.Text = titleRSS;
                 breakText.Text = breakRSS;
@@ -410,17 +411,17 @@ namespace CyreRel
             string practice = "Practice" + rInt;
 
             //Set the picture
-            string imagePath = "Practices/" + practice + "/" + practice + ".jpg";
+            string imagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Practices/" + practice + "/" + practice + ".jpg");
             try
             {
                 // A missing picture leaves the box empty. FromFile keeps the file open for as long
-                // as the image exists.
+                // as the image exists, so the window disposes it when it closes.
                 exercisePicture.Image = System.Drawing.Image.FromFile(imagePath);
             }
             catch (FileNotFoundException) {}
 
             //Set the text
-            string path = "Practices/" + practice + "/" + practice + ".json";
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Practices/" + practice + "/" + practice + ".json");
             // Code page 1252 is only the fallback; a byte order mark in the file overrides it.
             using (StreamReader r2 = new StreamReader(path, System.Text.Encoding.GetEncoding(1252), true))
             {
@@ -634,7 +635,7 @@ namespace CyreRel
                 }
                 string langFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "languageSupportDeskSetup.csv");
                 Console.WriteLine("langFile: " + langFile);
-                string[] lines = File.ReadAllLines(langFile, Encoding.UTF7);
+                string[] lines = File.ReadAllLines(langFile, Encoding.UTF8);
                 foreach (string line in lines)
                 {
                     // Index of the row about to be added.

@@ -73,7 +73,7 @@ namespace CyreRel
                 string langFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "languageSupportBreakSetup.csv");
                 Console.WriteLine(@"langFile: " + langFile);
 
-                var allCells = File.ReadAllLines(langFile, Encoding.UTF7);
+                var allCells = File.ReadAllLines(langFile, Encoding.UTF8);
 
                 foreach (var item in allCells)
                 {

@@ -18,7 +18,7 @@ namespace CyreRel
 
                 viewer.setupProgressBar(Settings.Default.BREAKlarge_Current);
                 viewer.checkSmartDeskBreaks(Settings.Default.deskSitting);
-                Application.Run();
+                Application.Run(viewer);
             });
             thread.SetApartmentState(System.Threading.ApartmentState.STA);
             thread.Start();

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace CyreRel
 {
    /// <summary>
-   /// TextBox that paints itself through OnPaint instead of the native control.
+   /// TextBox that the native control draws and that allows a transparent BackColor.
    /// </summary>
    public class CustomTextBox : TextBox
     { 
@@ -12,9 +12,9 @@ namespace CyreRel
         public CustomTextBox()
            {
                 InitializeComponent();
-                // UserPaint routes drawing through OnPaint. SupportsTransparentBackColor is what
-                // allows a BackColor with alpha.
-                SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
+                // The native control draws the text. SupportsTransparentBackColor is what allows a
+                // BackColor with alpha.
+                SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
             }
 
         protected override void Dispose(bool disposing)

@@ -110,7 +110,7 @@ namespace CyreRel
                 }
                 var languageData = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "languageSupportDeskSetup.csv");
                 Console.WriteLine("langFile: " + languageData);
-                var lineData = File.ReadAllLines(languageData, Encoding.UTF7);
+                var lineData = File.ReadAllLines(languageData, Encoding.UTF8);
                 foreach (var line in lineData)
                 {
                     var lineCount = csvLanguageData.Count;

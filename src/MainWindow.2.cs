@@ -400,7 +400,7 @@ namespace CyreRel
             }
             else if (currentMouseUsageIndicator == 5) // orange fading
             {
-                int rgb = 25 * milli;
+                int rgb = 12 * milli;
                 dmouseColor = Color.FromArgb(255, 255, rgb);
             }
             else if (currentMouseUsageIndicator == 6) // orange blinking fast
@@ -429,7 +429,7 @@ namespace CyreRel
             }
             else if (currentMouseUsageIndicator == 9) // red fading
             {
-                int rgb = 25 * milli;
+                int rgb = 12 * milli;
                 dmouseColor = Color.FromArgb(255, rgb, rgb);
             }
             else if (currentMouseUsageIndicator == 10) // red blinking fast

@@ -483,7 +483,7 @@ namespace CyreRel
             {
                 using (RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true))
                 {
-                    key.SetValue(System.Windows.Forms.Application.ProductName, false);
+                    key.DeleteValue(System.Windows.Forms.Application.ProductName, false);
                 }
             }
             Properties.Settings.Default.Start_On_Boot = checkBox_startOnBoot.Checked;
@@ -514,8 +514,11 @@ namespace CyreRel
 
                 //Download link and read it
                 Stream stream = client.OpenRead(updateLinkTarget);
-                StreamReader reader = new StreamReader(stream);
-                string updateLabel = reader.ReadToEnd();
+                string updateLabel;
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    updateLabel = reader.ReadToEnd();
+                }
 
                 //Split it into new version and link
                 string[] updateInfo = updateLabel.Split('\n');
@@ -526,8 +529,11 @@ namespace CyreRel
                 Version applicationVersion = Version.Parse(System.Windows.Forms.Application.ProductVersion);
                 if (newVersion > applicationVersion)
                 {
-                    //Update the image
-                    updateIcon.Image = Properties.Resources.Updates_green;
+                    //Update the image on the window's thread
+                    this.Invoke(new MethodInvoker(delegate
+                    {
+                        updateIcon.Image = Properties.Resources.Updates_green;
+                    }));
 
                     //show message
                     string message = "";
@@ -556,8 +562,9 @@ namespace CyreRel
                     }
                 }
             }
-            catch (WebException)
+            catch (Exception e) when (e is WebException || e is FormatException || e is ArgumentException || e is IndexOutOfRangeException || e is OverflowException)
             {
+                // An unreachable server or an update file without a version line and a link.
                 if (showMessage)
                 {
                     MessageBox.Show("Could not connect to server");
@@ -752,6 +759,7 @@ namespace CyreRel
             Properties.Settings.Default.thumbClick2User = Properties.Settings.Default.thumbClick2Default;
             Properties.Settings.Default.scrollDownUser = Properties.Settings.Default.scrollDownDefault;
             Properties.Settings.Default.scrollUpUser = Properties.Settings.Default.scrollUpDefault;
+            Properties.Settings.Default.Save();
 
             //Update UI
             this.leftbutton_options.SelectedItem =  this.leftbutton_options.Items[0];

@@ -49,6 +49,7 @@ namespace CyreRel
         private Icon iconRed;
         private Icon iconBlack;
         private Icon iconCurrent;
+        private Icon iconMinimised;
 
         private string updateLinkTarget;
         private string registrationLinkTarget;
@@ -383,9 +384,9 @@ namespace CyreRel
                 this.ShowInTaskbar = true;
                 this.Visible = false;
 
-                // By now WorkingDirectory equals the executable folder (see loadLanguageData). A
-                // new Icon object is created on every minimise.
-                notifyIcon1.Icon = new Icon(Path.Combine(Properties.Settings.Default.WorkingDirectory, "Icons/Logo.ico"));
+                // By now WorkingDirectory equals the executable folder (see loadLanguageData). The
+                // icon is read at the first minimise and kept for the later ones.
+                notifyIcon1.Icon = iconMinimised ?? (iconMinimised = new Icon(Path.Combine(Properties.Settings.Default.WorkingDirectory, "Icons/Logo.ico")));
                 notifyIcon1.BalloonTipText = "BrimeVia Break will continue to run in the background";
                 notifyIcon1.ShowBalloonTip(1000);
             }
@@ -393,11 +394,14 @@ namespace CyreRel
 
         private void MainWidow_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Every close request is cancelled, whatever its CloseReason. The close button only
-            // minimises to the tray and saves the settings, so ending the process has to happen
-            // some other way.
-            e.Cancel = true;
-            this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
+            // Only the user's close request is cancelled: the close button minimises to the tray.
+            // A shutdown, logoff or exit request closes the window. The settings are saved either
+            // way.
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
+            }
             Properties.Settings.Default.Save();
         }
 
@@ -441,7 +445,7 @@ namespace CyreRel
             // An unset DateTime setting holds DateTime.MinValue, which formats to this string.
             // Seeding gives five consecutive days ending today: day1Date is today and day5Date is
             // four days back.
-            if (Properties.Settings.Default.day1Date.ToString("dd/MM/yyyy") == "01/01/0001")
+            if (Properties.Settings.Default.day1Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) == "01/01/0001")
             {
                 Console.WriteLine("Field is empty");
 
@@ -593,16 +597,6 @@ namespace CyreRel
             moveDeskBreak4.Enabled = true;
             moveDeskBreak5.Enabled = true;
 
-            // This overwrites the saved per-break desk choices on every start with the desk module
-            // unlocked. MainWindow_Load then finds all five true and ticks every moveDeskBreak
-            // box.
-            Properties.Settings.Default.break1DeskMove = true;
-            Properties.Settings.Default.break2DeskMove = true;
-            Properties.Settings.Default.break3DeskMove = true;
-            Properties.Settings.Default.break4DeskMove = true;
-            Properties.Settings.Default.break5DeskMove = true;
-            Properties.Settings.Default.Save();
-
             Thread deskUsageManagerThread = new Thread(() => deskUsageManagerStarter())
             {
                 IsBackground = true,
@@ -642,9 +636,8 @@ namespace CyreRel
 
                 String file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "languageSupport.csv");
                 Console.WriteLine("langFile: "+file);
-                // Texts are decoded as UTF-7 here. loadSettingsData reads the same file with
-                // File.ReadAllLines' default UTF-8 decoding.
-                string[] lines = File.ReadAllLines(file, System.Text.Encoding.UTF7);
+                // Texts are decoded as UTF-8, as loadSettingsData reads the same file.
+                string[] lines = File.ReadAllLines(file, System.Text.Encoding.UTF8);
 
                 foreach (var line in lines)
                 {
@@ -690,9 +683,6 @@ namespace CyreRel
 
                 foreach (var line in lines)
                 {
-                    int index = csvLanguageData.Count;
-                    csvLanguageData.Add(new List<string>());
-
                     // Setting lines may separate columns with ',' as well as ';'. For example,
                     // "setting;ColorGreen;0;128;0" and "setting,ColorGreen,0,128,0" both give r =
                     // 0, g = 128, b = 0.

@@ -17,7 +17,7 @@ namespace CyreRel
         /// WM_APPCOMMAND expects the command id in the high word of lParam, so 0xA0000 is command
         /// 10 shifted left by 16 bits.
         /// </summary>
-        private const int APPCOMMAND_COPY = 0x0301 ;
+        private const int APPCOMMAND_COPY = 0x240000;
         private const int APPCOMMAND_PASTE = 0x260000;
         private const int APPCOMMAND_VOLUME_MUTE = 0x80000;
         private const int APPCOMMAND_VOLUME_UP = 0xA0000;
@@ -208,8 +208,10 @@ namespace CyreRel
                 {
                     mw.WindowState = (FormWindowState)Settings.Default.RestartingWindowMode;
                 }
-                // Cleared after startup so a later manual launch is treated as a second instance.
+                // Cleared after startup so a later manual launch is treated as a second instance
+                // and does not restore the saved window state.
                 Settings.Default.Restarting = false;
+                Settings.Default.Restarted = false;
                 Settings.Default.Save();
 
                 

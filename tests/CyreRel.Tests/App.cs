@@ -28,7 +28,7 @@ namespace CyreRel.Tests
             // Mono's X input method crashes the test host now and then on a key press.
             Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
             MainWindow.BrimeViaLocation = Folder;
-            // Started from its output folder, as the README says: exercises are read from there.
+            // Started from its output folder, as the README says.
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             // The tests of the licensed modules begin behind their licences.
             Properties.Settings.Default.deskMoveUnlocked = true;

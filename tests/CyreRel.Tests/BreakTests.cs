@@ -92,10 +92,20 @@ namespace CyreRel.Tests
             Assert.True(Shown(window, "exerciseInstructions") && !Shown(window, "breakTitle"));
             Close(window);
 
-            Settings.Default.longBreaksToday = 3;
-            window = OpenBreakWindow(manager);
-            Assert.Equal("We could not load the RSS feed", Text(window, "breakTitle"));
-            Close(window);
+            // A missing file, a feed whose item has no summary, and a document that is no feed.
+            string noSummary = Path.Combine(App.Folder, "no-summary.xml");
+            File.WriteAllText(noSummary, "<feed xmlns=\"http://www.w3.org/2005/Atom\"><title>Tips</title><id>urn:tips</id><updated>2026-12-01T00:00:00Z</updated>"
+                + "<entry><title>No text</title><id>urn:tip1</id><updated>2026-12-01T00:00:00Z</updated></entry></feed>");
+            string page = Path.Combine(App.Folder, "page.xml");
+            File.WriteAllText(page, "<html><body>Not a feed</body></html>");
+            foreach (string rss in new[] { Settings.Default.break4Rss, noSummary, page })
+            {
+                Settings.Default.break4Rss = rss;
+                Settings.Default.longBreaksToday = 3;
+                window = OpenBreakWindow(manager);
+                Assert.Equal("We could not load the RSS feed", Text(window, "breakTitle"));
+                Close(window);
+            }
         }
 
         [Fact]
@@ -132,10 +142,23 @@ namespace CyreRel.Tests
             Assert.Equal(new[] { "practifit", "practifit", "practifit" }, new[] { Settings.Default.break1Type, Settings.Default.break3Type, Settings.Default.break5Type });
 
             Settings.Default.longBreaksToday = 0;
-            BreakWindow window = App.OpenForm<BreakWindow>(() => app.Click("testButtonPractice_Click"));
+            // Started from another folder, the exercises are still read from the program's.
+            Environment.CurrentDirectory = App.Folder;
+            BreakWindow window;
+            try
+            {
+                window = App.OpenForm<BreakWindow>(() => app.Click("testButtonPractice_Click"));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            }
             Assert.Equal("Shoulder rolls", Text(window, "exerciseTitle"));
             Assert.True((bool)window.Invoke(new Func<bool>(() => ((PictureBox)App.Get(window, "exercisePicture")).Image != null)));
+            // The window's thread ends with it.
+            var thread = (System.Threading.Thread)window.Invoke(new Func<System.Threading.Thread>(() => System.Threading.Thread.CurrentThread));
             Close(window);
+            Assert.True(thread.Join(5000));
         }
     }
 }

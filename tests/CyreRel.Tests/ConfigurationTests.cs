@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using CyreRel.Properties;
@@ -68,7 +69,10 @@ namespace CyreRel.Tests
             try
             {
                 File.WriteAllText(file, "key;English\nsetting;ColorGreen;1;2;3\nsetting,ColorRed,4,5,6\nsetting;ColorOrange;7;8\nsetting;WarningTime;42\n");
+                var rows = (List<List<string>>)App.Get(app.Window, "csvLanguageData");
+                int languageRows = app.Ui(() => rows.Count);
                 app.Ui(() => App.Call(app.Window, "loadSettingsData"));
+                Assert.Equal(languageRows, app.Ui(() => rows.Count));
                 Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6 }, new[] { Settings.Default.ColorGreenR, Settings.Default.ColorGreenG, Settings.Default.ColorGreenB, Settings.Default.ColorRedR, Settings.Default.ColorRedG, Settings.Default.ColorRedB });
                 Assert.Equal(42, Settings.Default.Warningtime_User);
 
@@ -197,6 +201,32 @@ namespace CyreRel.Tests
 
             app.Click("button_manualUpdate_Click");
             Assert.Equal("Could not connect to server", App.CloseMessageBox());
+
+            // A version file with a newer version turns the update icon green and asks; one
+            // without a version line and a link is reported as a failed check.
+            object server = App.Get(app.Window, "updateLinkTarget");
+            string version = Path.Combine(App.Folder, "version.txt");
+            var updateIcon = app.Control<PictureBox>("updateIcon");
+            Image icon = app.Ui(() => updateIcon.Image);
+            try
+            {
+                App.Set(app.Window, "updateLinkTarget", version);
+                File.WriteAllText(version, "99.0\nfile:///nowhere/installer.exe");
+                app.Click("button_manualUpdate_Click");
+                App.CloseMessageBox();
+                Assert.NotSame(icon, app.Ui(() => updateIcon.Image));
+
+                version = Path.Combine(App.Folder, "no-version.txt");
+                App.Set(app.Window, "updateLinkTarget", version);
+                File.WriteAllText(version, "no version here");
+                app.Click("button_manualUpdate_Click");
+                Assert.Equal("Could not connect to server", App.CloseMessageBox());
+            }
+            finally
+            {
+                App.Set(app.Window, "updateLinkTarget", server);
+                app.Ui(() => updateIcon.Image = icon);
+            }
         }
 
         [Fact]
@@ -211,6 +241,11 @@ namespace CyreRel.Tests
             app.Click("DefaultMouseConfig");
             Assert.Equal("noChange", Settings.Default.scrollUpUser);
             Assert.Equal(0, app.Ui(() => scrollUp.SelectedIndex));
+            // The restored defaults are saved for the next start.
+            foreach (string file in Directory.GetFiles(App.Folder, "user.config", SearchOption.AllDirectories))
+            {
+                Assert.Equal("noChange", System.Xml.Linq.XDocument.Load(file).Descendants("setting").Single(setting => (string)setting.Attribute("name") == "scrollUpUser").Value);
+            }
         }
     }
 }

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CyreRel.Properties;
@@ -35,6 +38,11 @@ namespace CyreRel.Tests
             Assert.True(App.WaitUntil(() => app.Ui(() => app.Window.WindowState) == FormWindowState.Normal));
             Assert.Equal(0, app.Ui(() => app.Control<TabControl>("MainMenu").SelectedIndex));
             app.Ui(() => app.Window.Visible = true);
+
+            // A shutdown, logoff or exit request is not turned into a minimise.
+            var shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+            app.Ui(() => App.Call(app.Window, "MainWidow_FormClosing", null, shutdown));
+            Assert.False(shutdown.Cancel);
         }
 
         [Fact]
@@ -68,6 +76,9 @@ namespace CyreRel.Tests
             Assert.True(Settings.Default.notificationsEnabled);
             app.Ui(() => app.Control<CheckBox>("moveDeskBreak3").Checked = false);
             Assert.False(Settings.Default.break3DeskMove);
+            // Unlocking the desk module, as at every start, keeps the choice.
+            app.Ui(() => App.Call(app.Window, "unlockDeskConfiguration"));
+            Assert.False(Settings.Default.break3DeskMove);
         }
 
         [Fact]
@@ -83,6 +94,61 @@ namespace CyreRel.Tests
 
             app.Ui(() => language.SelectedIndex = 0);
             Assert.Equal("Break Times", app.Ui(() => breakTimes.Text));
+        }
+
+        /// <summary>
+        /// Writes a language file with a translation that has an accent and a plus sign, runs the
+        /// action and puts the shipped file back.
+        /// </summary>
+        private static void WithTranslation(string name, string row, Action action)
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
+            string shipped = File.ReadAllText(file);
+            try
+            {
+                File.WriteAllText(file, shipped.Replace("\n" + row + ";", "\n" + row + ";Café + tea;Café + thee\n" + row + "Shipped;"));
+                action();
+            }
+            finally
+            {
+                File.WriteAllText(file, shipped);
+            }
+        }
+
+        [Fact]
+        public void TheLanguageFilesAreReadAsUtf8()
+        {
+            Settings.Default.Language = 0;
+            var rows = (List<List<string>>)App.Get(app.Window, "csvLanguageData");
+            var language = app.Control<ComboBox>("comboBoxLanguage");
+            Action reload = () => app.Ui(() =>
+            {
+                rows.Clear();
+                App.Call(app.Window, "loadLanguageData");
+                while (language.Items.Count > 2) language.Items.RemoveAt(2);
+            });
+            var label = new Label();
+            WithTranslation("languageSupport.csv", "statistics", () =>
+            {
+                reload();
+                Assert.True((bool)app.Ui(() => App.Call(app.Window, "setLanguageValue", label, "statistics", 1)));
+            });
+            reload();
+            Assert.Equal("Café + thee", label.Text);
+
+            WithTranslation("languageSupportBreakSetup.csv", "explanation", () =>
+            {
+                var setup = App.OpenForm<BreakWindowSetup>(() => app.Click("configBreak5_Click"));
+                Assert.Equal("Café + tea", (string)setup.Invoke(new Func<string>(() => ((Label)App.Get(setup, "explanationLabel")).Text)));
+                setup.Invoke(new Action(setup.Close));
+            });
+
+            WithTranslation("languageSupportDeskSetup.csv", "step1Title", () =>
+            {
+                var setup = app.Ui(() => new DeskSetup());
+                Assert.Equal("Café + tea", app.Ui(() => ((Label)App.Get(setup, "labelTitle")).Text));
+                app.Ui(() => setup.Dispose());
+            });
         }
     }
 }

@@ -147,6 +147,19 @@ namespace CyreRel.Tests
                 Assert.Equal(50, app.Ui(() => app.Control<CircularProgressBar>("progressbarSmallBreak").Value));
                 Assert.Equal(Color.Orange, app.Ui(() => app.Control<Panel>("panelIndicator").BackColor));
                 Assert.Same(App.Get(app.Window, "iconOrange"), app.Ui(() => app.Control<NotifyIcon>("notifyIcon1").Icon));
+
+                // The orange and red fades in the later half of a second.
+                foreach (var mode in new[] { Program.indicatorModes.ORANGE_GLOW, Program.indicatorModes.RED_GLOW })
+                {
+                    Assert.True(App.WaitUntil(() => DateTime.Now.Millisecond >= 600 && DateTime.Now.Millisecond < 850, 2000));
+                    Color faded = app.Ui(() =>
+                    {
+                        App.Set(app.Window, "currentMouseUsageIndicator", (int)mode);
+                        App.Call(app.Window, "setDashboard");
+                        return app.Control<Panel>("panelIndicator").BackColor;
+                    });
+                    Assert.True(faded.R == 255 && faded.B >= 12 * 12, faded.ToString());
+                }
             });
         }
     }
