@@ -266,6 +266,7 @@ namespace CyreRel
                     Application.Run();
                 });
                 thread.SetApartmentState(System.Threading.ApartmentState.STA);
+                thread.IsBackground = true;
                 thread.Start();
                 setDeskConfiguration();
             }

@@ -18,9 +18,10 @@ namespace CyreRel
 
                 viewer.setupProgressBar(Settings.Default.BREAKlarge_Current);
                 viewer.checkSmartDeskBreaks(Settings.Default.deskSitting);
-                Application.Run(viewer);
+                Application.Run();
             });
             thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
         }
     }

@@ -41,12 +41,12 @@ namespace CyreRel
             findDevicesThread.IsBackground = true;
             findDevicesThread.Start();
         }
+        /// <summary>
+        /// The device poll already runs from the constructor; this only attaches the window.
+        /// </summary>
         public void Start(MainWindow form)
         {
             _form = form;
-            Thread findDevicesThread = new Thread(() => checkNewDevices());
-            findDevicesThread.IsBackground = true;
-            findDevicesThread.Start();
         }
         public void TakeFrom(MainWindow form)
         {
@@ -129,6 +129,7 @@ namespace CyreRel
                             System.Windows.Forms.Application.Run();
                         });
                         setupWindow.SetApartmentState(ApartmentState.STA);
+                        setupWindow.IsBackground = true;
                         setupWindow.Start();
                         showDeskSetup = false;
                     }
@@ -407,6 +408,7 @@ namespace CyreRel
                     desk_devices_64[i].ReadFeatureData(out results_1, 0x01);
                     Thread.Sleep(20);
                 }
+                readDeskHeight();
             }
 
 

@@ -22,11 +22,12 @@ namespace CyreRel
         private static int setupMode = 0;
 
         /// <summary>
-        /// Static System.Timers timers raise Elapsed on thread-pool threads, not on the UI thread.
+        /// System.Timers timers raise Elapsed on thread-pool threads, not on the UI thread. Each
+        /// wizard has its own, disposed with it.
         /// </summary>
-        private static System.Timers.Timer deskTimerDown;
-        private static System.Timers.Timer deskTimerUp;
-        private static System.Timers.Timer deskHeightTimer;
+        private System.Timers.Timer deskTimerDown;
+        private System.Timers.Timer deskTimerUp;
+        private System.Timers.Timer deskHeightTimer;
 
         private Panel panel1;
         private PictureBox pictureBox2;
@@ -415,6 +416,12 @@ namespace CyreRel
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                deskTimerDown.Dispose();
+                deskTimerUp.Dispose();
+                deskHeightTimer.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -117,6 +117,7 @@ namespace CyreRel
             // The popup needs its own STA thread, and Application.Run keeps that thread processing
             // messages while the window is open.
             newWindowThread.SetApartmentState(ApartmentState.STA);
+            newWindowThread.IsBackground = true;
             newWindowThread.Start();
         }
     }

@@ -228,6 +228,7 @@ namespace CyreRel
                 Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
+            breakWindowThread.IsBackground = true;
             breakWindowThread.Start();
         }
 
@@ -240,6 +241,7 @@ namespace CyreRel
                 Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
+            breakWindowThread.IsBackground = true;
             breakWindowThread.Start();
         }
 
@@ -252,6 +254,7 @@ namespace CyreRel
                 Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
+            breakWindowThread.IsBackground = true;
             breakWindowThread.Start();
         }
 
@@ -264,6 +267,7 @@ namespace CyreRel
                 Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
+            breakWindowThread.IsBackground = true;
             breakWindowThread.Start();
         }
 
@@ -276,6 +280,7 @@ namespace CyreRel
                 Application.Run();
             });
             breakWindowThread.SetApartmentState(ApartmentState.STA);
+            breakWindowThread.IsBackground = true;
             breakWindowThread.Start();
         }
         

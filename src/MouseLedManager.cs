@@ -74,10 +74,16 @@ namespace CyreRel
         Program.indicatorModes newMode = Program.indicatorModes.GREEN_ON;
 
         /// <summary>
-        /// Set while a write thread runs. A second write thread that sees it returns without
-        /// applying its mode.
+        /// Set while a write thread runs. Write threads take turns under devicesLock, so a later
+        /// one applies its mode once the running one is done.
         /// </summary>
         private volatile bool settingColour;
+
+        /// <summary>
+        /// Held by a detection pass while it changes the lists and by a write thread while it
+        /// walks them.
+        /// </summary>
+        private readonly object devicesLock = new object();
                 
         private MouseLedManager()
         {
@@ -112,237 +118,240 @@ namespace CyreRel
         {
             while (true)
             {
-                bool changedFound = false;
+                lock (devicesLock)
+                {
+                    bool changedFound = false;
 
-                List<HidDevice> candidates_8 = new List<HidDevice>();
-                List<HidDevice> candidates_65 = new List<HidDevice>();
+                    List<HidDevice> candidates_8 = new List<HidDevice>();
+                    List<HidDevice> candidates_65 = new List<HidDevice>();
                 
-                List<HidDevice> kb_split_candidates_6 = new List<HidDevice>();
-                List<HidDevice> kb_split_candidates_8 = new List<HidDevice>();
+                    List<HidDevice> kb_split_candidates_6 = new List<HidDevice>();
+                    List<HidDevice> kb_split_candidates_8 = new List<HidDevice>();
 
-                List<HidDevice> kb_compact_candidates_6 = new List<HidDevice>();
-                List<HidDevice> kb_compact_candidates_8 = new List<HidDevice>();
+                    List<HidDevice> kb_compact_candidates_6 = new List<HidDevice>();
+                    List<HidDevice> kb_compact_candidates_8 = new List<HidDevice>();
 
-                List<HidDevice> kb_numpad_candidates_6 = new List<HidDevice>();
-                List<HidDevice> kb_numpad_candidates_8 = new List<HidDevice>();
+                    List<HidDevice> kb_numpad_candidates_6 = new List<HidDevice>();
+                    List<HidDevice> kb_numpad_candidates_8 = new List<HidDevice>();
 
-                List<HidDevice> blk_candidates_9 = new List<HidDevice>();
+                    List<HidDevice> blk_candidates_9 = new List<HidDevice>();
 
-                var mouseEnum = HidDevices.Enumerate(VENDOR_ID, PRODUCT_ID);
-                var kb_split_Enum = HidDevices.Enumerate(KB_split_VENDOR_ID, KB_split_PRODUCT_ID);
-                var kb_compact_Enum = HidDevices.Enumerate(KB_compact_VENDOR_ID, KB_compact_PRODUCT_ID);
-                var kb_numpad_Enum = HidDevices.Enumerate(numpad_VENDOR_ID, numpad_PRODUCT_ID);
-                var blk_Enum = HidDevices.Enumerate(BLINK_VENDOR_ID, BLINK_PRODUCT_ID);
+                    var mouseEnum = HidDevices.Enumerate(VENDOR_ID, PRODUCT_ID);
+                    var kb_split_Enum = HidDevices.Enumerate(KB_split_VENDOR_ID, KB_split_PRODUCT_ID);
+                    var kb_compact_Enum = HidDevices.Enumerate(KB_compact_VENDOR_ID, KB_compact_PRODUCT_ID);
+                    var kb_numpad_Enum = HidDevices.Enumerate(numpad_VENDOR_ID, numpad_PRODUCT_ID);
+                    var blk_Enum = HidDevices.Enumerate(BLINK_VENDOR_ID, BLINK_PRODUCT_ID);
 
-                var mouseFound = mouseEnum.ToList();
-                var kb_split_Found = kb_split_Enum.ToList();
-                var kb_compact_Found = kb_compact_Enum.ToList();
-                var kb_numpad_Found = kb_numpad_Enum.ToList();
-                var blk_Found = blk_Enum.ToList();
+                    var mouseFound = mouseEnum.ToList();
+                    var kb_split_Found = kb_split_Enum.ToList();
+                    var kb_compact_Found = kb_compact_Enum.ToList();
+                    var kb_numpad_Found = kb_numpad_Enum.ToList();
+                    var blk_Found = blk_Enum.ToList();
 
-                foreach (var item in mouseFound)
-                {
-                    // Enumeration can return several interfaces per device, and they are told
-                    // apart only by feature report length. An interface with any other length is
-                    // ignored.
-                    if (item.Capabilities.FeatureReportByteLength == 8)
+                    foreach (var item in mouseFound)
                     {
-                        candidates_8.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in devices_8)
+                        // Enumeration can return several interfaces per device, and they are told
+                        // apart only by feature report length. An interface with any other length is
+                        // ignored.
+                        if (item.Capabilities.FeatureReportByteLength == 8)
                         {
-                            // Devices are matched by DevicePath, using case-sensitive ordinal
-                            // comparison.
-                            if (dev.DevicePath.Equals(item.DevicePath))
+                            candidates_8.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in devices_8)
                             {
-                                isFound = true;
+                                // Devices are matched by DevicePath, using case-sensitive ordinal
+                                // comparison.
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                devices_8.Add(item);
                             }
                         }
-                        if (!isFound)
+                        if (item.Capabilities.FeatureReportByteLength == 65)
                         {
-                            changedFound = true;
-                            devices_8.Add(item);
-                        }
-                    }
-                    if (item.Capabilities.FeatureReportByteLength == 65)
-                    {
-                        candidates_65.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in devices_65)
-                        {
-                            if (dev.DevicePath.Equals(item.DevicePath))
+                            candidates_65.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in devices_65)
                             {
-                                isFound = true;
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                devices_65.Add(item);
                             }
                         }
-                        if (!isFound)
+                    }
+
+                    foreach (var item in kb_split_Found)
+                    {
+                        if (item.Capabilities.FeatureReportByteLength == 6)
                         {
-                            changedFound = true;
-                            devices_65.Add(item);
+                            kb_split_candidates_6.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in kb_split_devices_6)
+                            {
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                kb_split_devices_6.Add(item);
+                            }
+                        }
+                        if (item.Capabilities.FeatureReportByteLength == 8)
+                        {
+                            kb_split_candidates_8.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in kb_split_devices_8)
+                            {
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                kb_split_devices_8.Add(item);
+                            }
                         }
                     }
+
+                    foreach (var item in kb_compact_Found)
+                    {
+                        if (item.Capabilities.FeatureReportByteLength == 6)
+                        {
+                            kb_compact_candidates_6.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in kb_compact_devices_6)
+                            {
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                kb_compact_devices_6.Add(item);
+                            }
+                        }
+                        if (item.Capabilities.FeatureReportByteLength == 8)
+                        {
+                            kb_compact_candidates_8.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in kb_compact_devices_8)
+                            {
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                kb_compact_devices_8.Add(item);
+                            }
+                        }
+                    }
+
+                    foreach (var item in kb_numpad_Found)
+                    {
+                        if (item.Capabilities.FeatureReportByteLength == 6)
+                        {
+                            kb_numpad_candidates_6.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in kb_numpad_devices_6)
+                            {
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                kb_numpad_devices_6.Add(item);
+                            }
+                        }
+                        if (item.Capabilities.FeatureReportByteLength == 8)
+                        {
+                            kb_numpad_candidates_8.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in kb_numpad_devices_8)
+                            {
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                kb_numpad_devices_8.Add(item);
+                            }
+                        }
+                    }
+
+                    foreach (var item in blk_Found)
+                    {
+                        if (item.Capabilities.FeatureReportByteLength == 9)
+                        {
+                            blk_candidates_9.Add(item);
+                            bool isFound = false;
+                            foreach (HidDevice dev in blk_devices_9)
+                            {
+                                if (dev.DevicePath.Equals(item.DevicePath))
+                                {
+                                    isFound = true;
+                                }
+                            }
+                            if (!isFound)
+                            {
+                                changedFound = true;
+                                blk_devices_9.Add(item);
+                            }
+                        }
+                    }
+
+                    // Assigning this pass's candidates drops any device not seen in this pass.
+                    kb_split_devices_6 = kb_split_candidates_6;
+                    kb_split_devices_8 = kb_split_candidates_8;
+
+                    kb_compact_devices_6 = kb_compact_candidates_6;
+                    kb_compact_devices_8 = kb_compact_candidates_8;
+
+                    kb_numpad_devices_6 = kb_numpad_candidates_6;
+                    kb_numpad_devices_8 = kb_numpad_candidates_8;
+
+                    devices_8 = candidates_8;
+                    devices_65 = candidates_65;
+
+                    blk_devices_9 = blk_candidates_9;
+
+                    // Re-sends the current mode only when a device was added, so a newly plugged
+                    // device shows it. Removals trigger no write.
+                    if (changedFound)
+                    {
+                        updateIndicator(currentMode);
+                    }
+
+                    // The flags come from the 8-byte mouse list and the 6-byte keyboard lists only.
+                    // Status lights set no flag.
+                    checkDevicesConnected();
                 }
-
-                foreach (var item in kb_split_Found)
-                {
-                    if (item.Capabilities.FeatureReportByteLength == 6)
-                    {
-                        kb_split_candidates_6.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in kb_split_devices_6)
-                        {
-                            if (dev.DevicePath.Equals(item.DevicePath))
-                            {
-                                isFound = true;
-                            }
-                        }
-                        if (!isFound)
-                        {
-                            changedFound = true;
-                            kb_split_devices_6.Add(item);
-                        }
-                    }
-                    if (item.Capabilities.FeatureReportByteLength == 8)
-                    {
-                        kb_split_candidates_8.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in kb_split_devices_8)
-                        {
-                            if (dev.DevicePath.Equals(item.DevicePath))
-                            {
-                                isFound = true;
-                            }
-                        }
-                        if (!isFound)
-                        {
-                            changedFound = true;
-                            kb_split_devices_8.Add(item);
-                        }
-                    }
-                }
-
-                foreach (var item in kb_compact_Found)
-                {
-                    if (item.Capabilities.FeatureReportByteLength == 6)
-                    {
-                        kb_compact_candidates_6.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in kb_compact_devices_6)
-                        {
-                            if (dev.DevicePath.Equals(item.DevicePath))
-                            {
-                                isFound = true;
-                            }
-                        }
-                        if (!isFound)
-                        {
-                            changedFound = true;
-                            kb_compact_devices_6.Add(item);
-                        }
-                    }
-                    if (item.Capabilities.FeatureReportByteLength == 8)
-                    {
-                        kb_compact_candidates_8.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in kb_compact_devices_8)
-                        {
-                            if (dev.DevicePath.Equals(item.DevicePath))
-                            {
-                                isFound = true;
-                            }
-                        }
-                        if (!isFound)
-                        {
-                            changedFound = true;
-                            kb_compact_devices_8.Add(item);
-                        }
-                    }
-                }
-
-                foreach (var item in kb_numpad_Found)
-                {
-                    if (item.Capabilities.FeatureReportByteLength == 6)
-                    {
-                        kb_numpad_candidates_6.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in kb_numpad_devices_6)
-                        {
-                            if (dev.DevicePath.Equals(item.DevicePath))
-                            {
-                                isFound = true;
-                            }
-                        }
-                        if (!isFound)
-                        {
-                            changedFound = true;
-                            kb_numpad_devices_6.Add(item);
-                        }
-                    }
-                    if (item.Capabilities.FeatureReportByteLength == 8)
-                    {
-                        kb_numpad_candidates_8.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in kb_numpad_devices_8)
-                        {
-                            if (dev.DevicePath.Equals(item.DevicePath))
-                            {
-                                isFound = true;
-                            }
-                        }
-                        if (!isFound)
-                        {
-                            changedFound = true;
-                            kb_numpad_devices_8.Add(item);
-                        }
-                    }
-                }
-
-                foreach (var item in blk_Found)
-                {
-                    if (item.Capabilities.FeatureReportByteLength == 9)
-                    {
-                        blk_candidates_9.Add(item);
-                        bool isFound = false;
-                        foreach (HidDevice dev in blk_devices_9)
-                        {
-                            if (dev.DevicePath.Equals(item.DevicePath))
-                            {
-                                isFound = true;
-                            }
-                        }
-                        if (!isFound)
-                        {
-                            changedFound = true;
-                            blk_devices_9.Add(item);
-                        }
-                    }
-                }
-
-                // Assigning this pass's candidates drops any device not seen in this pass.
-                kb_split_devices_6 = kb_split_candidates_6;
-                kb_split_devices_8 = kb_split_candidates_8;
-
-                kb_compact_devices_6 = kb_compact_candidates_6;
-                kb_compact_devices_8 = kb_compact_candidates_8;
-
-                kb_numpad_devices_6 = kb_numpad_candidates_6;
-                kb_numpad_devices_8 = kb_numpad_candidates_8;
-
-                devices_8 = candidates_8;
-                devices_65 = candidates_65;
-
-                blk_devices_9 = blk_candidates_9;
-
-                // Re-sends the current mode only when a device was added, so a newly plugged
-                // device shows it. Removals trigger no write.
-                if (changedFound)
-                {
-                    updateIndicator(currentMode);
-                }
-
-                // The flags come from the 8-byte mouse list and the 6-byte keyboard lists only.
-                // Status lights set no flag.
-                checkDevicesConnected();
                 // The loop never exits. As a background thread, it ends with the process.
                 Thread.Sleep(1000);
             }
@@ -572,290 +581,308 @@ namespace CyreRel
             // sleep after each.
             new System.Threading.Thread(() =>
             {
-                if (settingColour) return;
-                settingColour = true;
-
-                // This thread applies the mode now, so the pending retry is cancelled.
-                mouseUpdateTimer.Stop();
-
-                byte[] headerOnData = new byte[0];
-
-                // The three headers differ only in the third byte. Keyboards get just this header,
-                // so the RGB settings do not affect them.
-                byte[] headerOnGreen = new byte[] { 0x30, 0x91, 0x02, 0x00, 0x00, 0x00, 0x00, 0x00 };
-                byte[] headerOnOrange = new byte[] { 0x30, 0x91, 0x03, 0x00, 0x00, 0x00, 0x00, 0x00 };
-                byte[] headerOnRed = new byte[] { 0x30, 0x91, 0x01, 0x00, 0x00, 0x00, 0x00, 0x00 };
-                byte red = 0;
-                byte green = 0;
-                byte blue = 0;
-                int blinkRed = 0;
-                int blinkGreen = 0;
-                int blinkBlue = 0;
-                bool glow = false;
-                // Used only when glow is true: GLOW modes use 8, FAST 3 and SLOW 5. ON modes send
-                // a steady packet, and this value is ignored.
-                int seconds = 4;
-
-                // A mode not listed here leaves zero colour values, an empty header and a steady
-                // packet.
-                switch (mode)
+                // One write at a time, and none while the detection thread changes the lists: a
+                // call made during a write waits for it, then applies its own mode.
+                lock (devicesLock)
                 {
-                    case Program.indicatorModes.GREEN_ON:
-                        red = CyreRel.Properties.Settings.Default.ColorGreenR;
-                        green = CyreRel.Properties.Settings.Default.ColorGreenG;
-                        blue = CyreRel.Properties.Settings.Default.ColorGreenB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorGreenR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorGreenG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorGreenB;
-                        headerOnData = headerOnGreen;
-                        glow = false;
-                        seconds = 4;
-                        break;
-                    case Program.indicatorModes.GREEN_GLOW:
-                        red = CyreRel.Properties.Settings.Default.ColorGreenR;
-                        green = CyreRel.Properties.Settings.Default.ColorGreenG;
-                        blue = CyreRel.Properties.Settings.Default.ColorGreenB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorGreenR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorGreenG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorGreenB;
-                        headerOnData = headerOnGreen;
-                        glow = true;
-                        seconds = 8;
-                        break;
-                    case Program.indicatorModes.GREEN_FAST:
-                        red = CyreRel.Properties.Settings.Default.ColorGreenR;
-                        green = CyreRel.Properties.Settings.Default.ColorGreenG;
-                        blue = CyreRel.Properties.Settings.Default.ColorGreenB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorGreenR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorGreenG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorGreenB;
-                        headerOnData = headerOnGreen;
-                        glow = true;
-                        seconds = 3;
-                        break;
-                    case Program.indicatorModes.GREEN_SLOW:
-                        red = CyreRel.Properties.Settings.Default.ColorGreenR;
-                        green = CyreRel.Properties.Settings.Default.ColorGreenG;
-                        blue = CyreRel.Properties.Settings.Default.ColorGreenB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorGreenR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorGreenG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorGreenB;
-                        headerOnData = headerOnGreen;
-                        glow = true;
-                        seconds = 5;
-                        break;
-
-
-                    case Program.indicatorModes.ORANGE_ON:
-                        red = CyreRel.Properties.Settings.Default.ColorOrangeR;
-                        green = CyreRel.Properties.Settings.Default.ColorOrangeG;
-                        blue = CyreRel.Properties.Settings.Default.ColorOrangeB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorOrangeR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorOrangeG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorOrangeB;
-                        headerOnData = headerOnOrange;
-                        glow = false;
-                        seconds = 4;
-                        break;
-                    case Program.indicatorModes.ORANGE_GLOW:
-                        red = CyreRel.Properties.Settings.Default.ColorOrangeR;
-                        green = CyreRel.Properties.Settings.Default.ColorOrangeG;
-                        blue = CyreRel.Properties.Settings.Default.ColorOrangeB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorOrangeR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorOrangeG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorOrangeB;
-                        headerOnData = headerOnOrange;
-                        glow = true;
-                        seconds = 8;
-                        break;
-                    case Program.indicatorModes.ORANGE_FAST:
-                        red = CyreRel.Properties.Settings.Default.ColorOrangeR;
-                        green = CyreRel.Properties.Settings.Default.ColorOrangeG;
-                        blue = CyreRel.Properties.Settings.Default.ColorOrangeB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorOrangeR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorOrangeG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorOrangeB;
-                        headerOnData = headerOnOrange;
-                        glow = true;
-                        seconds = 3;
-                        break;
-                    case Program.indicatorModes.ORANGE_SLOW:
-                        red = CyreRel.Properties.Settings.Default.ColorOrangeR;
-                        green = CyreRel.Properties.Settings.Default.ColorOrangeG;
-                        blue = CyreRel.Properties.Settings.Default.ColorOrangeB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorOrangeR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorOrangeG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorOrangeB;
-                        headerOnData = headerOnOrange;
-                        glow = true;
-                        seconds = 5;
-                        break;
-
-
-                    case Program.indicatorModes.RED_ON:
-                        red = CyreRel.Properties.Settings.Default.ColorRedR;
-                        green = CyreRel.Properties.Settings.Default.ColorRedG;
-                        blue = CyreRel.Properties.Settings.Default.ColorRedB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorRedR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorRedG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorRedB;
-                        headerOnData = headerOnRed;
-                        glow = false;
-                        seconds = 4;
-                        break;
-                    case Program.indicatorModes.RED_GLOW:
-                        red = CyreRel.Properties.Settings.Default.ColorRedR;
-                        green = CyreRel.Properties.Settings.Default.ColorRedG;
-                        blue = CyreRel.Properties.Settings.Default.ColorRedB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorRedR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorRedG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorRedB;
-                        headerOnData = headerOnRed;
-                        glow = true;
-                        seconds = 8;
-                        break;
-                    case Program.indicatorModes.RED_FAST:
-                        red = CyreRel.Properties.Settings.Default.ColorRedR;
-                        green = CyreRel.Properties.Settings.Default.ColorRedG;
-                        blue = CyreRel.Properties.Settings.Default.ColorRedB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorRedR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorRedG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorRedB;
-                        headerOnData = headerOnRed;
-                        glow = true;
-                        seconds = 3;
-                        break;
-                    case Program.indicatorModes.RED_SLOW:
-                        red = CyreRel.Properties.Settings.Default.ColorRedR;
-                        green = CyreRel.Properties.Settings.Default.ColorRedG;
-                        blue = CyreRel.Properties.Settings.Default.ColorRedB;
-                        blinkRed = CyreRel.Properties.Settings.Default.BlinkColorRedR;
-                        blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorRedG;
-                        blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorRedB;
-                        headerOnData = headerOnRed;
-                        glow = true;
-                        seconds = 5;
-                        break;
-                }
-
-                // Exits early when no mouse, keyboard or numpad has both interfaces and no status
-                // light is present. currentMode still takes the mode, so the retry timer stops
-                // re-sending it, and no lock-out window starts.
-                if (((devices_65.Count() == 0 || devices_8.Count() == 0) && (kb_split_devices_6.Count() == 0 || kb_split_devices_8.Count() == 0) && (kb_compact_devices_6.Count() == 0 || kb_compact_devices_8.Count() == 0) && (kb_numpad_devices_6.Count() == 0 || kb_numpad_devices_8.Count() == 0) && (blk_devices_9.Count() == 0)) )
-                {
-                    settingColour = false;
-                    currentMode = mode;
-                    return;
-                }
-
-                if (devices_65.Count() != 0 && devices_8.Count() != 0)
-                {
-                    // Pairs devices_8[i] with devices_65[i] by position. Both lists must hold the
-                    // same mice in the same order, and devices_65 must be at least as long as
-                    // devices_8, or the index throws.
-                    for (int i = 0; i < devices_8.Count(); i++)
+                    if (settingColour) return;
+                    settingColour = true;
+                    try
                     {
-                        for (int j = 0; j < 2; j++)
+
+                        // This thread applies the mode now, so the pending retry is cancelled.
+                        mouseUpdateTimer.Stop();
+
+                        byte[] headerOnData = new byte[0];
+
+                        // The three headers differ only in the third byte. Keyboards get just this header,
+                        // so the RGB settings do not affect them.
+                        byte[] headerOnGreen = new byte[] { 0x30, 0x91, 0x02, 0x00, 0x00, 0x00, 0x00, 0x00 };
+                        byte[] headerOnOrange = new byte[] { 0x30, 0x91, 0x03, 0x00, 0x00, 0x00, 0x00, 0x00 };
+                        byte[] headerOnRed = new byte[] { 0x30, 0x91, 0x01, 0x00, 0x00, 0x00, 0x00, 0x00 };
+                        byte red = 0;
+                        byte green = 0;
+                        byte blue = 0;
+                        int blinkRed = 0;
+                        int blinkGreen = 0;
+                        int blinkBlue = 0;
+                        bool glow = false;
+                        // Used only when glow is true: GLOW modes use 8, FAST 3 and SLOW 5. ON modes send
+                        // a steady packet, and this value is ignored.
+                        int seconds = 4;
+
+                        // A mode not listed here leaves zero colour values, an empty header and a steady
+                        // packet.
+                        switch (mode)
                         {
+                            case Program.indicatorModes.GREEN_ON:
+                                red = CyreRel.Properties.Settings.Default.ColorGreenR;
+                                green = CyreRel.Properties.Settings.Default.ColorGreenG;
+                                blue = CyreRel.Properties.Settings.Default.ColorGreenB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorGreenR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorGreenG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorGreenB;
+                                headerOnData = headerOnGreen;
+                                glow = false;
+                                seconds = 4;
+                                break;
+                            case Program.indicatorModes.GREEN_GLOW:
+                                red = CyreRel.Properties.Settings.Default.ColorGreenR;
+                                green = CyreRel.Properties.Settings.Default.ColorGreenG;
+                                blue = CyreRel.Properties.Settings.Default.ColorGreenB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorGreenR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorGreenG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorGreenB;
+                                headerOnData = headerOnGreen;
+                                glow = true;
+                                seconds = 8;
+                                break;
+                            case Program.indicatorModes.GREEN_FAST:
+                                red = CyreRel.Properties.Settings.Default.ColorGreenR;
+                                green = CyreRel.Properties.Settings.Default.ColorGreenG;
+                                blue = CyreRel.Properties.Settings.Default.ColorGreenB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorGreenR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorGreenG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorGreenB;
+                                headerOnData = headerOnGreen;
+                                glow = true;
+                                seconds = 3;
+                                break;
+                            case Program.indicatorModes.GREEN_SLOW:
+                                red = CyreRel.Properties.Settings.Default.ColorGreenR;
+                                green = CyreRel.Properties.Settings.Default.ColorGreenG;
+                                blue = CyreRel.Properties.Settings.Default.ColorGreenB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorGreenR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorGreenG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorGreenB;
+                                headerOnData = headerOnGreen;
+                                glow = true;
+                                seconds = 5;
+                                break;
 
-                            // A short write on the 8-byte interface and a read of report 1 come
-                            // before each 65-byte write. The read's result is discarded, and it
-                            // completes before the packet is sent. The select write before the
-                            // colour packet differs from this one.
-                            devices_8[i].WriteFeatureData(StringToByteArray("013B117D99493557"));
-                            devices_8[i].ReadFeatureData(out byte[] dummy, 1);
 
-                            byte[] ledSetting = new byte[65];
-                            GenerateLedSettingPacket(glow, seconds).CopyTo(ledSetting, 1);
-                            // Byte 0 is the report ID, leaving bytes 1 to 64 for the packet.
-                            ledSetting[0] = 0x00;
-                            devices_65[i].WriteFeatureData(ledSetting);
-                            Thread.Sleep(20);
+                            case Program.indicatorModes.ORANGE_ON:
+                                red = CyreRel.Properties.Settings.Default.ColorOrangeR;
+                                green = CyreRel.Properties.Settings.Default.ColorOrangeG;
+                                blue = CyreRel.Properties.Settings.Default.ColorOrangeB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorOrangeR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorOrangeG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorOrangeB;
+                                headerOnData = headerOnOrange;
+                                glow = false;
+                                seconds = 4;
+                                break;
+                            case Program.indicatorModes.ORANGE_GLOW:
+                                red = CyreRel.Properties.Settings.Default.ColorOrangeR;
+                                green = CyreRel.Properties.Settings.Default.ColorOrangeG;
+                                blue = CyreRel.Properties.Settings.Default.ColorOrangeB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorOrangeR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorOrangeG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorOrangeB;
+                                headerOnData = headerOnOrange;
+                                glow = true;
+                                seconds = 8;
+                                break;
+                            case Program.indicatorModes.ORANGE_FAST:
+                                red = CyreRel.Properties.Settings.Default.ColorOrangeR;
+                                green = CyreRel.Properties.Settings.Default.ColorOrangeG;
+                                blue = CyreRel.Properties.Settings.Default.ColorOrangeB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorOrangeR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorOrangeG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorOrangeB;
+                                headerOnData = headerOnOrange;
+                                glow = true;
+                                seconds = 3;
+                                break;
+                            case Program.indicatorModes.ORANGE_SLOW:
+                                red = CyreRel.Properties.Settings.Default.ColorOrangeR;
+                                green = CyreRel.Properties.Settings.Default.ColorOrangeG;
+                                blue = CyreRel.Properties.Settings.Default.ColorOrangeB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorOrangeR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorOrangeG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorOrangeB;
+                                headerOnData = headerOnOrange;
+                                glow = true;
+                                seconds = 5;
+                                break;
 
-                            devices_8[i].WriteFeatureData(StringToByteArray("013B117D9949B557"));
-                            devices_8[i].ReadFeatureData(out dummy, 1);
 
-                            byte[] ledColour = new byte[65];
-                            GenerateColourPacket(red, green, blue).CopyTo(ledColour, 1);
-                            ledColour[0] = 0x00;
-                            devices_65[i].WriteFeatureData(ledColour);
-                            Thread.Sleep(20);
+                            case Program.indicatorModes.RED_ON:
+                                red = CyreRel.Properties.Settings.Default.ColorRedR;
+                                green = CyreRel.Properties.Settings.Default.ColorRedG;
+                                blue = CyreRel.Properties.Settings.Default.ColorRedB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorRedR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorRedG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorRedB;
+                                headerOnData = headerOnRed;
+                                glow = false;
+                                seconds = 4;
+                                break;
+                            case Program.indicatorModes.RED_GLOW:
+                                red = CyreRel.Properties.Settings.Default.ColorRedR;
+                                green = CyreRel.Properties.Settings.Default.ColorRedG;
+                                blue = CyreRel.Properties.Settings.Default.ColorRedB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorRedR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorRedG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorRedB;
+                                headerOnData = headerOnRed;
+                                glow = true;
+                                seconds = 8;
+                                break;
+                            case Program.indicatorModes.RED_FAST:
+                                red = CyreRel.Properties.Settings.Default.ColorRedR;
+                                green = CyreRel.Properties.Settings.Default.ColorRedG;
+                                blue = CyreRel.Properties.Settings.Default.ColorRedB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorRedR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorRedG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorRedB;
+                                headerOnData = headerOnRed;
+                                glow = true;
+                                seconds = 3;
+                                break;
+                            case Program.indicatorModes.RED_SLOW:
+                                red = CyreRel.Properties.Settings.Default.ColorRedR;
+                                green = CyreRel.Properties.Settings.Default.ColorRedG;
+                                blue = CyreRel.Properties.Settings.Default.ColorRedB;
+                                blinkRed = CyreRel.Properties.Settings.Default.BlinkColorRedR;
+                                blinkGreen = CyreRel.Properties.Settings.Default.BlinkColorRedG;
+                                blinkBlue = CyreRel.Properties.Settings.Default.BlinkColorRedB;
+                                headerOnData = headerOnRed;
+                                glow = true;
+                                seconds = 5;
+                                break;
                         }
+
+                        // Exits early when no mouse, keyboard or numpad has both interfaces and no status
+                        // light is present. currentMode still takes the mode, so the retry timer stops
+                        // re-sending it, and no lock-out window starts.
+                        if (((devices_65.Count() == 0 || devices_8.Count() == 0) && (kb_split_devices_6.Count() == 0 || kb_split_devices_8.Count() == 0) && (kb_compact_devices_6.Count() == 0 || kb_compact_devices_8.Count() == 0) && (kb_numpad_devices_6.Count() == 0 || kb_numpad_devices_8.Count() == 0) && (blk_devices_9.Count() == 0)) )
+                        {
+                            settingColour = false;
+                            currentMode = mode;
+                            return;
+                        }
+
+                        if (devices_65.Count() != 0 && devices_8.Count() != 0)
+                        {
+                            // Pairs devices_8[i] with devices_65[i] by position. Both lists must hold the
+                            // same mice in the same order, and devices_65 must be at least as long as
+                            // devices_8, or the index throws.
+                            for (int i = 0; i < devices_8.Count(); i++)
+                            {
+                                for (int j = 0; j < 2; j++)
+                                {
+
+                                    // A short write on the 8-byte interface and a read of report 1 come
+                                    // before each 65-byte write. The read's result is discarded, and it
+                                    // completes before the packet is sent. The select write before the
+                                    // colour packet differs from this one.
+                                    devices_8[i].WriteFeatureData(StringToByteArray("013B117D99493557"));
+                                    devices_8[i].ReadFeatureData(out byte[] dummy, 1);
+
+                                    byte[] ledSetting = new byte[65];
+                                    GenerateLedSettingPacket(glow, seconds).CopyTo(ledSetting, 1);
+                                    // Byte 0 is the report ID, leaving bytes 1 to 64 for the packet.
+                                    ledSetting[0] = 0x00;
+                                    devices_65[i].WriteFeatureData(ledSetting);
+                                    Thread.Sleep(20);
+
+                                    devices_8[i].WriteFeatureData(StringToByteArray("013B117D9949B557"));
+                                    devices_8[i].ReadFeatureData(out dummy, 1);
+
+                                    byte[] ledColour = new byte[65];
+                                    GenerateColourPacket(red, green, blue).CopyTo(ledColour, 1);
+                                    ledColour[0] = 0x00;
+                                    devices_65[i].WriteFeatureData(ledColour);
+                                    Thread.Sleep(20);
+                                }
+                            }
+                        }
+                        // Keyboards and numpads need both interfaces present, but only the 8-byte one is
+                        // written. Each write is the header followed by a read of report 1 whose result is
+                        // unused.
+                        if (kb_split_devices_6.Count() != 0 && kb_split_devices_8.Count() != 0)
+                        {
+                            for (int i = 0; i < kb_split_devices_8.Count(); i++)
+                            {
+                                for (int j = 0; j < 2; j++)
+                                {
+                                    kb_split_devices_8[i].WriteFeatureData(headerOnData);
+                                    kb_split_devices_8[i].ReadFeatureData(out byte[] dummy, 1);
+                                    Thread.Sleep(20);
+                                }
+                            }
+                        }
+
+                        if (kb_compact_devices_6.Count() != 0 && kb_compact_devices_8.Count() != 0)
+                        {
+                            for (int i = 0; i < kb_compact_devices_8.Count(); i++)
+                            {
+                                for (int j = 0; j < 2; j++)
+                                {
+                                    kb_compact_devices_8[i].WriteFeatureData(headerOnData);
+                                    kb_compact_devices_8[i].ReadFeatureData(out byte[] dummy, 1);
+                                    Thread.Sleep(20);
+                                }
+                            }
+                        }
+
+                        if (kb_numpad_devices_6.Count() != 0 && kb_numpad_devices_8.Count() != 0)
+                        {
+                            for (int i = 0; i < kb_numpad_devices_8.Count(); i++)
+                            {
+                                for (int j = 0; j < 2; j++)
+                                {
+                                    kb_numpad_devices_8[i].WriteFeatureData(headerOnData);
+                                    kb_numpad_devices_8[i].ReadFeatureData(out byte[] dummy, 1);
+                                    Thread.Sleep(20);
+                                }
+                            }
+                        }
+
+                        // Status lights take one 8-byte command built from the Blink settings rather than
+                        // the Color ones, with no read afterwards.
+                        if (blk_devices_9.Count() != 0)
+                        {
+                            // Writes the decimal setting's digits as hex nibbles, so 25 becomes 0x25 (2 *
+                            // 16 + 5 = 37). Values 0 to 99 give 0x00 to 0x99. From 160 up the result
+                            // passes 255 and the byte cast wraps it, so 160 becomes 0.
+                            int decr = blinkRed / 10 * 16 + blinkRed % 10;
+                            int eff = blinkGreen / 10 * 16 + blinkGreen % 10;
+                            int test = blinkBlue / 10 * 16 + blinkBlue % 10;
+
+                            byte[] blk_color_on = new byte[] { 0x01, 0x6e, (byte)decr, (byte)eff, (byte)test, 0x01, 0xff, 0x00 };
+                            Console.WriteLine(eff);
+                            for (int i = 0; i < blk_devices_9.Count(); i++)
+                            {
+                                for (int j = 0; j < 2; j++)
+                                {
+                                    blk_devices_9[i].WriteFeatureData(blk_color_on);
+                                    Thread.Sleep(20);
+                                }
+                            }
+                        }
+
+                        // Clearing settingColour lets the next write thread pass its check, while
+                        // ledRecentlyChanged defers new calls for the next 2 seconds.
+                        settingColour = false;
+                        currentMode = mode;
+                        ledRecentlyChanged = true;
+                        ledTimer.Stop();
+                        ledTimer.Start();
+
+                    }
+                    catch (Exception e)
+                    {
+                        // A device unplugged during the write, or a mouse whose two interface
+                        // lists differ in length.
+                        Console.WriteLine("LED write failed: " + e.Message);
+                    }
+                    finally
+                    {
+                        settingColour = false;
                     }
                 }
-                // Keyboards and numpads need both interfaces present, but only the 8-byte one is
-                // written. Each write is the header followed by a read of report 1 whose result is
-                // unused.
-                if (kb_split_devices_6.Count() != 0 && kb_split_devices_8.Count() != 0)
-                {
-                    for (int i = 0; i < kb_split_devices_8.Count(); i++)
-                    {
-                        for (int j = 0; j < 2; j++)
-                        {
-                            kb_split_devices_8[i].WriteFeatureData(headerOnData);
-                            kb_split_devices_8[i].ReadFeatureData(out byte[] dummy, 1);
-                            Thread.Sleep(20);
-                        }
-                    }
-                }
-
-                if (kb_compact_devices_6.Count() != 0 && kb_compact_devices_8.Count() != 0)
-                {
-                    for (int i = 0; i < kb_compact_devices_8.Count(); i++)
-                    {
-                        for (int j = 0; j < 2; j++)
-                        {
-                            kb_compact_devices_8[i].WriteFeatureData(headerOnData);
-                            kb_compact_devices_8[i].ReadFeatureData(out byte[] dummy, 1);
-                            Thread.Sleep(20);
-                        }
-                    }
-                }
-
-                if (kb_numpad_devices_6.Count() != 0 && kb_numpad_devices_8.Count() != 0)
-                {
-                    for (int i = 0; i < kb_numpad_devices_8.Count(); i++)
-                    {
-                        for (int j = 0; j < 2; j++)
-                        {
-                            kb_numpad_devices_8[i].WriteFeatureData(headerOnData);
-                            kb_numpad_devices_8[i].ReadFeatureData(out byte[] dummy, 1);
-                            Thread.Sleep(20);
-                        }
-                    }
-                }
-
-                // Status lights take one 8-byte command built from the Blink settings rather than
-                // the Color ones, with no read afterwards.
-                if (blk_devices_9.Count() != 0)
-                {
-                    // Writes the decimal setting's digits as hex nibbles, so 25 becomes 0x25 (2 *
-                    // 16 + 5 = 37). Values 0 to 99 give 0x00 to 0x99. From 160 up the result
-                    // passes 255 and the byte cast wraps it, so 160 becomes 0.
-                    int decr = blinkRed / 10 * 16 + blinkRed % 10;
-                    int eff = blinkGreen / 10 * 16 + blinkGreen % 10;
-                    int test = blinkBlue / 10 * 16 + blinkBlue % 10;
-
-                    byte[] blk_color_on = new byte[] { 0x01, 0x6e, (byte)decr, (byte)eff, (byte)test, 0x01, 0xff, 0x00 };
-                    Console.WriteLine(eff);
-                    for (int i = 0; i < blk_devices_9.Count(); i++)
-                    {
-                        for (int j = 0; j < 2; j++)
-                        {
-                            blk_devices_9[i].WriteFeatureData(blk_color_on);
-                            Thread.Sleep(20);
-                        }
-                    }
-                }
-
-                // Clearing settingColour lets the next write thread pass its check, while
-                // ledRecentlyChanged defers new calls for the next 2 seconds.
-                settingColour = false;
-                currentMode = mode;
-                ledRecentlyChanged = true;
-                ledTimer.Stop();
-                ledTimer.Start();
-
             }).Start();
         }
     }

@@ -443,6 +443,8 @@ namespace CyreRel
                 });
 
                 thread.SetApartmentState(ApartmentState.STA);
+
+                thread.IsBackground = true;
                 thread.Start();
 
                 showDeskNotification = false;
@@ -690,6 +692,8 @@ namespace CyreRel
             });
 
             thread.SetApartmentState(ApartmentState.STA);
+
+            thread.IsBackground = true;
             thread.Start();
         }
 

@@ -136,11 +136,14 @@ namespace CyreRel.Tests
         {
             TextWriter console = Console.Out;
             var output = new StringWriter();
-            Console.SetOut(TextWriter.Synchronized(output));
+            TextWriter synchronized = TextWriter.Synchronized(output);
+            Console.SetOut(synchronized);
+            // Read under the writer's own lock, so that no write is half done.
+            Func<string> written = () => { lock (synchronized) return output.ToString(); };
             try
             {
-                App.WaitUntil(() => until(output.ToString()), 6000);
-                return output.ToString();
+                App.WaitUntil(() => until(written()), 6000);
+                return written();
             }
             finally
             {

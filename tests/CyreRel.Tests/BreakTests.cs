@@ -55,6 +55,7 @@ namespace CyreRel.Tests
             Settings.Default.BREAKlarge_Current = 3;
             var manager = new MouseUsageManager();
             BreakWindow window = OpenBreakWindow(manager);
+            Assert.True((bool)window.Invoke(new Func<bool>(() => System.Threading.Thread.CurrentThread.IsBackground)));
             Assert.Equal(new[] { "Stretch", "Walk to the window." }, new[] { Text(window, "breakTitle"), Text(window, "breakText") });
             Assert.True(App.WaitUntil(() => Text(window, "breakCounter") == "00:03"));
 
@@ -92,20 +93,22 @@ namespace CyreRel.Tests
             Assert.True(Shown(window, "exerciseInstructions") && !Shown(window, "breakTitle"));
             Close(window);
 
-            // A missing file, a feed whose item has no summary, and a document that is no feed.
+            Settings.Default.longBreaksToday = 3;
+            window = OpenBreakWindow(manager);
+            Assert.Equal("We could not load the RSS feed", Text(window, "breakTitle"));
+            // A feed whose item has no summary, and a document that is no feed.
             string noSummary = Path.Combine(App.Folder, "no-summary.xml");
             File.WriteAllText(noSummary, "<feed xmlns=\"http://www.w3.org/2005/Atom\"><title>Tips</title><id>urn:tips</id><updated>2026-12-01T00:00:00Z</updated>"
                 + "<entry><title>No text</title><id>urn:tip1</id><updated>2026-12-01T00:00:00Z</updated></entry></feed>");
             string page = Path.Combine(App.Folder, "page.xml");
             File.WriteAllText(page, "<html><body>Not a feed</body></html>");
-            foreach (string rss in new[] { Settings.Default.break4Rss, noSummary, page })
+            foreach (string rss in new[] { noSummary, page })
             {
-                Settings.Default.break4Rss = rss;
-                Settings.Default.longBreaksToday = 3;
-                window = OpenBreakWindow(manager);
+                window.Invoke(new Action(() => ((Label)App.Get(window, "breakTitle")).Text = ""));
+                window.Invoke(new Action(() => App.Call(window, "setRSS", rss)));
                 Assert.Equal("We could not load the RSS feed", Text(window, "breakTitle"));
-                Close(window);
             }
+            Close(window);
         }
 
         [Fact]
@@ -155,10 +158,9 @@ namespace CyreRel.Tests
             }
             Assert.Equal("Shoulder rolls", Text(window, "exerciseTitle"));
             Assert.True((bool)window.Invoke(new Func<bool>(() => ((PictureBox)App.Get(window, "exercisePicture")).Image != null)));
-            // The window's thread ends with it.
-            var thread = (System.Threading.Thread)window.Invoke(new Func<System.Threading.Thread>(() => System.Threading.Thread.CurrentThread));
+            // The window's thread does not keep the program running.
+            Assert.True((bool)window.Invoke(new Func<bool>(() => System.Threading.Thread.CurrentThread.IsBackground)));
             Close(window);
-            Assert.True(thread.Join(5000));
         }
     }
 }

@@ -67,14 +67,25 @@ namespace CyreRel.Tests
             Assert.Empty(App.Forms().OfType<DeskPopupSitting>());
             DeskPopupSitting popup = App.OpenForm<DeskPopupSitting>(() => App.Call(reminders, "deskTimerEvent", null, EventArgs.Empty));
             Assert.True(App.WaitUntil(() => (string)popup.Invoke(new Func<string>(() => ((Label)App.Get(popup, "deskMoveTitle")).Text)) == "Sitting time is up!"));
+            var popupThread = (Thread)popup.Invoke(new Func<Thread>(() => Thread.CurrentThread));
             popup.Invoke(new Action(() => App.Call(popup, "ignore_Click", null, EventArgs.Empty)));
             Assert.True(Settings.Default.deskModeChanged);
+            Assert.True(popupThread.IsBackground);
 
             Settings.Default.deskSitting = "standing";
             reminders = new DeskUsageManager();
             for (int second = 0; second < 10; second++) App.Call(reminders, "deskTimerEvent", null, EventArgs.Empty);
             Thread.Sleep(500);
             Assert.Empty(App.Forms().OfType<DeskPopupSitting>());
+
+            // Standing for the smart desk's standing time, at the next activity.
+            Settings.Default.SmartDeskMove = true;
+            var usage = new MouseUsageManager { counterGoSmall = 100, counterDeskStanding = 100000 };
+            popup = App.OpenForm<DeskPopupSitting>(() => App.Call(usage, "processMouseUsed"));
+            Settings.Default.SmartDeskMove = false;
+            popupThread = (Thread)popup.Invoke(new Func<Thread>(() => Thread.CurrentThread));
+            popup.Invoke(new Action(() => App.Call(popup, "ignore_Click", null, EventArgs.Empty)));
+            Assert.True(popupThread.IsBackground);
         }
 
         [Fact]

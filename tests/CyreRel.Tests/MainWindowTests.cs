@@ -138,9 +138,9 @@ namespace CyreRel.Tests
 
             WithTranslation("languageSupportBreakSetup.csv", "explanation", () =>
             {
-                var setup = App.OpenForm<BreakWindowSetup>(() => app.Click("configBreak5_Click"));
-                Assert.Equal("Café + tea", (string)setup.Invoke(new Func<string>(() => ((Label)App.Get(setup, "explanationLabel")).Text)));
-                setup.Invoke(new Action(setup.Close));
+                var setup = app.Ui(() => new BreakWindowSetup());
+                Assert.Equal("Café + tea", app.Ui(() => ((Label)App.Get(setup, "explanationLabel")).Text));
+                app.Ui(() => setup.Dispose());
             });
 
             WithTranslation("languageSupportDeskSetup.csv", "step1Title", () =>

@@ -37,6 +37,7 @@ namespace CyreRel.Tests
 
             // The stand-in desk starts at 70 cm and moves 1 mm a step.
             DeskSetup wizard = App.WaitFor(() => App.Forms().OfType<DeskSetup>().FirstOrDefault(form => form.IsHandleCreated));
+            var wizardThread = (System.Threading.Thread)wizard.Invoke(new Func<System.Threading.Thread>(() => System.Threading.Thread.CurrentThread));
             Action save = () => wizard.Invoke(new Action(() => App.Call(wizard, "saveButton_Click", null, EventArgs.Empty)));
             save();
             for (int step = 0; step < 30; step++) DeskController.Instance.sendDeskUp();
@@ -46,12 +47,22 @@ namespace CyreRel.Tests
             Assert.Equal(new[] { 70, 73, 79 }, new[] { Settings.Default.deskSittingHeight, Settings.Default.deskSitStandHeight, Settings.Default.deskStandingHeight });
             wizard.Invoke(new Action(() => App.Call(wizard, "sitDown_Click", null, EventArgs.Empty)));
             Assert.True(App.WaitUntil(() => DeskController.Instance.returnDeskHeight() == 70), "sat down");
+            Assert.True(wizardThread.IsBackground, "wizard's thread in the background");
             Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<TextBox>("textboxStandingHeight").Text) == "79 cm"), "heights shown");
 
             app.Click("ManualStandingMode_Click");
             app.Click("StopDeskMove_Click");
             System.Threading.Thread.Sleep(500);
             Assert.True(DeskController.Instance.returnDeskHeight() < 79, "stopped");
+
+            // The wizard opened again from the desk tab and closed at once: its thread does not
+            // keep the program running and its height timer stops.
+            DeskSetup again = App.OpenForm<DeskSetup>(() => app.Click("editSitStandHeight_Click"));
+            wizardThread = (System.Threading.Thread)again.Invoke(new Func<System.Threading.Thread>(() => System.Threading.Thread.CurrentThread));
+            var heightTimer = (System.Timers.Timer)App.Get(again, "deskHeightTimer");
+            again.Invoke(new Action(again.Close));
+            Assert.True(wizardThread.IsBackground, "second wizard's thread in the background");
+            Assert.False(heightTimer.Enabled);
 
             app.Click("ManualDynamicMode_Click");
             Assert.True(App.WaitUntil(() => DeskController.Instance.returnDeskHeight() == 73), "sit/stand height " + DeskController.Instance.returnDeskHeight());
@@ -81,6 +92,43 @@ namespace CyreRel.Tests
             File.WriteAllText(App.HidDevicesFile, "");
             Assert.True(App.WaitUntil(() => app.Ui(() => app.Control<Label>("keyboardConnectionLabel").Text) == "BrimeVia Break Keyboard"));
             Assert.False(Settings.Default.MouseConnected);
+        }
+
+        [Fact]
+        public void AModeAskedDuringAWriteIsAppliedAfterItAndAFailedWriteHoldsNoLaterOneBack()
+        {
+            File.WriteAllText(App.HidDevicesFile, MouseAndSplitKeyboard);
+            Assert.True(App.WaitUntil(() => Settings.Default.SplitKeyboardConnected));
+            // Past the 2 s in which a write defers the next one.
+            System.Threading.Thread.Sleep(2500);
+            string written = App.CaptureConsole(output =>
+            {
+                if (output == "")
+                {
+                    MouseLedManager.Instance.updateIndicator(Program.indicatorModes.ORANGE_ON);
+                    MouseLedManager.Instance.updateIndicator(Program.indicatorModes.RED_ON);
+                }
+                return output.Contains("#3 <- 30-91-01");
+            });
+            Assert.Contains("#3 <- 30-91-01", written);
+
+            // Two mice, one without its colour interface: the write fails on the second.
+            File.WriteAllText(App.HidDevicesFile, "");
+            Assert.True(App.WaitUntil(() => !Settings.Default.MouseConnected));
+            System.Threading.Thread.Sleep(2500);
+            Assert.Contains("LED write failed", App.CaptureConsole(output =>
+            {
+                if (output == "") File.WriteAllText(App.HidDevicesFile, "1241 41118 8\n1241 41118 8\n1241 41118 65\n");
+                return output.Contains("LED write failed");
+            }));
+            Assert.Contains("#3 <- 30-91", App.CaptureConsole(output =>
+            {
+                if (output == "") File.WriteAllText(App.HidDevicesFile, MouseAndSplitKeyboard);
+                return output.Contains("#3 <- 30-91");
+            }));
+
+            File.WriteAllText(App.HidDevicesFile, "");
+            Assert.True(App.WaitUntil(() => !Settings.Default.SplitKeyboardConnected));
         }
 
         [Fact]
