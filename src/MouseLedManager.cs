@@ -74,14 +74,9 @@ namespace CyreRel
         Program.indicatorModes newMode = Program.indicatorModes.GREEN_ON;
 
         /// <summary>
-        /// Set while a write thread runs. Write threads take turns under devicesLock, so a later
-        /// one applies its mode once the running one is done.
-        /// </summary>
-        private volatile bool settingColour;
-
-        /// <summary>
         /// Held by a detection pass while it changes the lists and by a write thread while it
-        /// walks them.
+        /// walks them. Write threads take turns under it, so a later one applies its mode once
+        /// the running one is done.
         /// </summary>
         private readonly object devicesLock = new object();
                 
@@ -585,8 +580,6 @@ namespace CyreRel
                 // call made during a write waits for it, then applies its own mode.
                 lock (devicesLock)
                 {
-                    if (settingColour) return;
-                    settingColour = true;
                     try
                     {
 
@@ -758,7 +751,6 @@ namespace CyreRel
                         // re-sending it, and no lock-out window starts.
                         if (((devices_65.Count() == 0 || devices_8.Count() == 0) && (kb_split_devices_6.Count() == 0 || kb_split_devices_8.Count() == 0) && (kb_compact_devices_6.Count() == 0 || kb_compact_devices_8.Count() == 0) && (kb_numpad_devices_6.Count() == 0 || kb_numpad_devices_8.Count() == 0) && (blk_devices_9.Count() == 0)) )
                         {
-                            settingColour = false;
                             currentMode = mode;
                             return;
                         }
@@ -863,9 +855,7 @@ namespace CyreRel
                             }
                         }
 
-                        // Clearing settingColour lets the next write thread pass its check, while
                         // ledRecentlyChanged defers new calls for the next 2 seconds.
-                        settingColour = false;
                         currentMode = mode;
                         ledRecentlyChanged = true;
                         ledTimer.Stop();
@@ -877,10 +867,6 @@ namespace CyreRel
                         // A device unplugged during the write, or a mouse whose two interface
                         // lists differ in length.
                         Console.WriteLine("LED write failed: " + e.Message);
-                    }
-                    finally
-                    {
-                        settingColour = false;
                     }
                 }
             }).Start();
