@@ -188,7 +188,7 @@ namespace CyreRel
         private void mouseUsageManageStarter()
         {
             mouseUsageManager = new MouseUsageManager();
-            mouseUsageManager.start2();
+            mouseUsageManager.startSecondTimer();
             mouseUsageManager.start();
         }
 

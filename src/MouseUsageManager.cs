@@ -53,7 +53,7 @@ namespace CyreRel
         public int counterDeskStanding = 0;
         public int counterGoSmall = 0;
         public int counterGoLarge = 0;
-        private int K, L, M, N;
+        private int smallBreakEnd, warningStart, largeBreakEnd, largeBreakDue;
         private bool showDeskNotification = true;
 
         //SETTINGS //
@@ -91,17 +91,18 @@ namespace CyreRel
             warningTime = Settings.Default.Warningtime_Current;
             dailyLimit = Settings.Default.Dailylimit_Current;
 
-            // Thresholds in seconds, with the field defaults. K = 600 + 30 = 630 is the end of the
-            // small-break window, L = 600 - 10 = 590 starts the warning, M = 600 + 600 = 1200 is
-            // the end of the large-break window, and N = 7200 - 600 = 6600 is the long-interval
-            // count from which the next break is a large one.
-            K = goSmall + breakSmall;
-            L = goSmall - warningTime;
-            M = goSmall + breakLarge;
-            N = goLarge - goSmall;
+            // Thresholds in seconds, with the field defaults. smallBreakEnd = 600 + 30 = 630 is the
+            // end of the small-break window, warningStart = 600 - 10 = 590 starts the warning,
+            // largeBreakEnd = 600 + 600 = 1200 is the end of the large-break window, and
+            // largeBreakDue = 7200 - 600 = 6600 is the long-interval count from which the next
+            // break is a large one.
+            smallBreakEnd = goSmall + breakSmall;
+            warningStart = goSmall - warningTime;
+            largeBreakEnd = goSmall + breakLarge;
+            largeBreakDue = goLarge - goSmall;
         }
 
-        public void start2() // per second
+        public void startSecondTimer()
         {
             secondTimer = new System.Timers.Timer();
             secondTimer.Elapsed += secondEvent;
@@ -245,7 +246,7 @@ namespace CyreRel
 
                     if (counterGoSmall < goSmall)
                     {
-                        if (counterGoSmall < L)
+                        if (counterGoSmall < warningStart)
                         {
                             currentMouseUsageIndicator = 0; // red                            
                             playedSound = false;
@@ -294,7 +295,7 @@ namespace CyreRel
                     if (counterGoSmall < goSmall)
                     {
 
-                        if (counterGoSmall < L)
+                        if (counterGoSmall < warningStart)
                         {
                             currentMouseUsageIndicator = 0; // red                            
                             playedSound = false;
@@ -413,9 +414,9 @@ namespace CyreRel
 
 
 
-            // Once counterGoLarge reaches N (6600 with the defaults), the current small interval
-            // ends in a large break rather than a small one.
-            if (counterGoLarge >= N )
+            // Once counterGoLarge reaches largeBreakDue (6600 with the defaults), the current small
+            // interval ends in a large break rather than a small one.
+            if (counterGoLarge >= largeBreakDue)
             {
                 processLargeBreakRequired();
             }
@@ -455,24 +456,24 @@ namespace CyreRel
         private void processLargeBreakRequired()
         {
 
-            // Ranges on counterGoSmall: below L, then [L, goSmall) for the warning, [goSmall, M)
-            // while the large break is due, [M, dailyLimit) once it is ignored, and flashing red
-            // beyond that.
-            if (counterGoSmall < L)
+            // Ranges on counterGoSmall: below warningStart, then [warningStart, goSmall) for the
+            // warning, [goSmall, largeBreakEnd) while the large break is due, [largeBreakEnd,
+            // dailyLimit) once it is ignored, and flashing red beyond that.
+            if (counterGoSmall < warningStart)
             {
                 currentMouseUsageIndicator = 1; // dark red
                 playedSound = false;
             }
             else
             {
-                if (counterGoSmall >= L && counterGoSmall < goSmall)
+                if (counterGoSmall >= warningStart && counterGoSmall < goSmall)
                 {
                     currentMouseUsageIndicator = 3;
                     playedSound = false;
                 }
                 else
                 {
-                    if (counterGoSmall >= goSmall && counterGoSmall < M)
+                    if (counterGoSmall >= goSmall && counterGoSmall < largeBreakEnd)
                     {
                         currentMouseUsageIndicator = 7; // green
 
@@ -502,7 +503,7 @@ namespace CyreRel
                     }
                     else
                     {
-                        if (counterGoSmall >= M && counterGoSmall < dailyLimit)
+                        if (counterGoSmall >= largeBreakEnd && counterGoSmall < dailyLimit)
                         {
                             currentMouseUsageIndicator = 11; // darkgreen
                             if (!countedIgnoredLongBreak)
@@ -533,23 +534,23 @@ namespace CyreRel
 
         private void processSmallBreakRequired()
         {
-            // Same ladder as the large case, with K closing the small-break window and goLarge and
-            // dailyLimit as the later bounds.
-            if (counterGoSmall < L)
+            // Same ladder as the large case, with smallBreakEnd closing the small-break window and
+            // goLarge and dailyLimit as the later bounds.
+            if (counterGoSmall < warningStart)
             {
                 currentMouseUsageIndicator = 0; // red
                 playedSound = false;
             }
             else
             {
-                if (counterGoSmall >= L && counterGoSmall < goSmall)
+                if (counterGoSmall >= warningStart && counterGoSmall < goSmall)
                 {
                     currentMouseUsageIndicator = 2; // light red
                     playedSound = false;
                 }
                 else
                 {
-                    if (counterGoSmall >= goSmall && counterGoSmall < K)
+                    if (counterGoSmall >= goSmall && counterGoSmall < smallBreakEnd)
                     {
                         currentMouseUsageIndicator = 6; // blue                
 
@@ -572,7 +573,7 @@ namespace CyreRel
                     }
                     else
                     {
-                        if (counterGoSmall >= K && counterGoSmall < goLarge)
+                        if (counterGoSmall >= smallBreakEnd && counterGoSmall < goLarge)
                         {
                             currentMouseUsageIndicator = 10; // dark blue
 
