@@ -358,20 +358,20 @@ namespace CyreRel
                 MouseLedManager.Instance.updateIndicator((indicatorModes)currentMouseUsageIndicator);
                 updateIndicator = false;
             }
-            if (currentMouseUsageIndicator == 0) // green static
+            if (currentMouseUsageIndicator == (int)indicatorModes.GREEN_ON)
             {
                 dmouseColor = Color.Green;
                 logoCurrent = logoGreen;
                 iconCurrent = iconGreen;
             }
-            else if (currentMouseUsageIndicator == 1) // green fading
+            else if (currentMouseUsageIndicator == (int)indicatorModes.GREEN_GLOW)
             {
                 // 12 × (0..19) gives 0..228, so the panel steps from full green toward pale green
                 // once per second.
                 int rgb = 12 * milli;
                 dmouseColor = Color.FromArgb(rgb, 255, rgb);
             }
-            else if (currentMouseUsageIndicator == 2) // green blinking fast
+            else if (currentMouseUsageIndicator == (int)indicatorModes.GREEN_FAST)
             {
                 // milli / 5 flips every 250 ms, so the colour is on for 0-249 ms and 500-749 ms of
                 // each second.
@@ -382,7 +382,7 @@ namespace CyreRel
                     iconCurrent = iconGreen;
                 }
             }
-            else if (currentMouseUsageIndicator == 3) // green blinking slow
+            else if (currentMouseUsageIndicator == (int)indicatorModes.GREEN_SLOW)
             {
                 // The colour is on for the first 500 ms of each second and off for the rest.
                 if (milli < 10)
@@ -392,18 +392,18 @@ namespace CyreRel
                     iconCurrent = iconGreen;
                 }
             }
-            else if (currentMouseUsageIndicator == 4) // orange static
+            else if (currentMouseUsageIndicator == (int)indicatorModes.ORANGE_ON)
             {
                 dmouseColor = Color.Orange;
                 logoCurrent = logoOrange;
                 iconCurrent = iconOrange;
             }
-            else if (currentMouseUsageIndicator == 5) // orange fading
+            else if (currentMouseUsageIndicator == (int)indicatorModes.ORANGE_GLOW)
             {
                 int rgb = 12 * milli;
                 dmouseColor = Color.FromArgb(255, 255, rgb);
             }
-            else if (currentMouseUsageIndicator == 6) // orange blinking fast
+            else if (currentMouseUsageIndicator == (int)indicatorModes.ORANGE_FAST)
             {
                 if (((milli / 5) % 2) == 0)
                 {
@@ -412,7 +412,7 @@ namespace CyreRel
                     iconCurrent = iconOrange;
                 }
             }
-            else if (currentMouseUsageIndicator == 7) // orange blinking slow
+            else if (currentMouseUsageIndicator == (int)indicatorModes.ORANGE_SLOW)
             {
                 if (milli < 10)
                 {
@@ -421,18 +421,18 @@ namespace CyreRel
                     iconCurrent = iconOrange;
                 }
             }
-            else if (currentMouseUsageIndicator == 8) // red static
+            else if (currentMouseUsageIndicator == (int)indicatorModes.RED_ON)
             {
                 dmouseColor = Color.Red;
                 logoCurrent = logoRed;
                 iconCurrent = iconRed;
             }
-            else if (currentMouseUsageIndicator == 9) // red fading
+            else if (currentMouseUsageIndicator == (int)indicatorModes.RED_GLOW)
             {
                 int rgb = 12 * milli;
                 dmouseColor = Color.FromArgb(255, rgb, rgb);
             }
-            else if (currentMouseUsageIndicator == 10) // red blinking fast
+            else if (currentMouseUsageIndicator == (int)indicatorModes.RED_FAST)
             {
                 if (((milli / 5) % 2) == 0)
                 {
@@ -441,7 +441,7 @@ namespace CyreRel
                     iconCurrent = iconRed;
                 }
             }
-            else if (currentMouseUsageIndicator == 11) // red blinking slow
+            else if (currentMouseUsageIndicator == (int)indicatorModes.RED_SLOW)
             {
                 if (milli < 10)
                 {

@@ -23,7 +23,7 @@ namespace CyreRel
 
         private DeskSetup deskSetup;
 
-        private int currentMouseUsageIndicator = 0;
+        private int currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_ON;
 
         bool editConfiguration = false;
 

@@ -48,7 +48,7 @@ namespace CyreRel
         private DeskPopupSitting deskPopup;
         private DateTime latestMessageTimeStamp = new DateTime(1, 1, 1);
 
-        private int currentMouseUsageIndicator = 0;
+        private int currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_ON;
         private int deskStanding = 1200;
         public int counterDeskStanding = 0;
         public int counterGoSmall = 0;
@@ -227,7 +227,7 @@ namespace CyreRel
         private void processMouseNotUsed()
         {
             // Small, then large, then day handling. Each may overwrite currentMouseUsageIndicator,
-            // so the later ones take precedence, and the day limit's flashing red wins.
+            // so the later ones take precedence, and the day limit's red wins.
             mouseIsActive = false;
             lastUnusedTimestamp = DateTime.Now;
             processSmallBreak();
@@ -248,19 +248,19 @@ namespace CyreRel
                     {
                         if (counterGoSmall < warningStart)
                         {
-                            currentMouseUsageIndicator = 0; // red                            
+                            currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_ON;
                             playedSound = false;
                         }
                         else
                         {
-                            currentMouseUsageIndicator = 3; // orange                            
+                            currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_SLOW;
                             playedSound = false;
                         }
                     }
 
                     else
                     {
-                        currentMouseUsageIndicator = 7; // green      
+                        currentMouseUsageIndicator = (int)Program.indicatorModes.ORANGE_SLOW;
                     }
                 }
 
@@ -274,7 +274,7 @@ namespace CyreRel
                     Settings.Default.GoSmall_Running = counterGoSmall;
                     Settings.Default.GoLarge_Running = counterGoLarge;
 
-                    currentMouseUsageIndicator = 0; // red
+                    currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_ON;
 
                     smallBreakComplete = true;
                     largeBreakComplete = true;
@@ -297,12 +297,12 @@ namespace CyreRel
 
                         if (counterGoSmall < warningStart)
                         {
-                            currentMouseUsageIndicator = 0; // red                            
+                            currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_ON;
                             playedSound = false;
                         }
                         else
                         {
-                            currentMouseUsageIndicator = 2; // orange                            
+                            currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_FAST;
                             playedSound = false;
                         }
 
@@ -310,7 +310,7 @@ namespace CyreRel
 
                     else
                     {
-                        currentMouseUsageIndicator = 6; // blue 
+                        currentMouseUsageIndicator = (int)Program.indicatorModes.ORANGE_FAST;
                     }
                 }
 
@@ -321,7 +321,7 @@ namespace CyreRel
 
                     smallBreakComplete = true;
 
-                    currentMouseUsageIndicator = 0; // red                    
+                    currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_ON;
 
                     playedSound = false;
                 }
@@ -336,7 +336,7 @@ namespace CyreRel
             // dailyLimit = 360 * 60 that is 43200 seconds, i.e. 12 hours.
             if (CounterDayLimit >= dailyLimit && counterBreak < 2 * dailyLimit)
             {
-                currentMouseUsageIndicator = 8; // flashing red
+                currentMouseUsageIndicator = (int)Program.indicatorModes.RED_ON;
             }
             else if (counterBreak >= 2 * dailyLimit)
             {
@@ -347,7 +347,7 @@ namespace CyreRel
 
                 Settings.Default.longBreaksToday = 0;
 
-                currentMouseUsageIndicator = 0;
+                currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_ON;
 
                 Settings.Default.GoSmall_Running = counterGoSmall;
                 Settings.Default.GoLarge_Running = counterGoLarge;
@@ -458,24 +458,24 @@ namespace CyreRel
 
             // Ranges on counterGoSmall: below warningStart, then [warningStart, goSmall) for the
             // warning, [goSmall, largeBreakEnd) while the large break is due, [largeBreakEnd,
-            // dailyLimit) once it is ignored, and flashing red beyond that.
+            // dailyLimit) once it is ignored, and red beyond that.
             if (counterGoSmall < warningStart)
             {
-                currentMouseUsageIndicator = 1; // dark red
+                currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_GLOW;
                 playedSound = false;
             }
             else
             {
                 if (counterGoSmall >= warningStart && counterGoSmall < goSmall)
                 {
-                    currentMouseUsageIndicator = 3;
+                    currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_SLOW;
                     playedSound = false;
                 }
                 else
                 {
                     if (counterGoSmall >= goSmall && counterGoSmall < largeBreakEnd)
                     {
-                        currentMouseUsageIndicator = 7; // green
+                        currentMouseUsageIndicator = (int)Program.indicatorModes.ORANGE_SLOW;
 
                         // playedSound limits the alert and the break window to once per break. The
                         // branches below goSmall re-arm it.
@@ -505,7 +505,7 @@ namespace CyreRel
                     {
                         if (counterGoSmall >= largeBreakEnd && counterGoSmall < dailyLimit)
                         {
-                            currentMouseUsageIndicator = 11; // darkgreen
+                            currentMouseUsageIndicator = (int)Program.indicatorModes.RED_SLOW;
                             if (!countedIgnoredLongBreak)
                             {
                                 Settings.Default.totalIgnoredLongBreaks++;
@@ -516,7 +516,7 @@ namespace CyreRel
                         }
                         else
                         {
-                            currentMouseUsageIndicator = 8; // flashing red
+                            currentMouseUsageIndicator = (int)Program.indicatorModes.RED_ON;
 
                             if (!countedNecessaryLongBreak)
                             {
@@ -538,21 +538,21 @@ namespace CyreRel
             // goLarge and dailyLimit as the later bounds.
             if (counterGoSmall < warningStart)
             {
-                currentMouseUsageIndicator = 0; // red
+                currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_ON;
                 playedSound = false;
             }
             else
             {
                 if (counterGoSmall >= warningStart && counterGoSmall < goSmall)
                 {
-                    currentMouseUsageIndicator = 2; // light red
+                    currentMouseUsageIndicator = (int)Program.indicatorModes.GREEN_FAST;
                     playedSound = false;
                 }
                 else
                 {
                     if (counterGoSmall >= goSmall && counterGoSmall < smallBreakEnd)
                     {
-                        currentMouseUsageIndicator = 6; // blue                
+                        currentMouseUsageIndicator = (int)Program.indicatorModes.ORANGE_FAST;
 
                         if (!playedSound)
                         {
@@ -575,7 +575,7 @@ namespace CyreRel
                     {
                         if (counterGoSmall >= smallBreakEnd && counterGoSmall < goLarge)
                         {
-                            currentMouseUsageIndicator = 10; // dark blue
+                            currentMouseUsageIndicator = (int)Program.indicatorModes.RED_FAST;
 
                             if (!countedIgnoredSmallBreak)
                             {
@@ -587,7 +587,7 @@ namespace CyreRel
                         {
                             if (counterGoSmall >= goLarge && counterGoSmall < dailyLimit)
                             {
-                                currentMouseUsageIndicator = 11; // darkgreen
+                                currentMouseUsageIndicator = (int)Program.indicatorModes.RED_SLOW;
                                 if (!countedIgnoredSmallBreak)
                                 {
                                     Settings.Default.totalIgnoredSmallBreaks++;
@@ -597,7 +597,7 @@ namespace CyreRel
                             }
                             else
                             {
-                                currentMouseUsageIndicator = 8; // flashing red
+                                currentMouseUsageIndicator = (int)Program.indicatorModes.RED_ON;
                                 if (!countedIgnoredSmallBreak)
                                 {
                                     Settings.Default.totalIgnoredSmallBreaks++;
