@@ -312,7 +312,7 @@ namespace CyreRel
             }
             totalAmount = 256 * byte5 + byte4;
             totalAmount = (totalAmount / 100) + 60;
-            return (int)totalAmount;
+            return totalAmount;
         }
 
         /// <summary>
@@ -379,31 +379,27 @@ namespace CyreRel
         /// Report layout is 0x05, then the goal as four bytes with the most significant first, then
         /// six fixed bytes, 11 bytes in all. Example: goal 600 becomes 00 00 02 58.
         /// </summary>
-        public void sendDeskToNewHeight2(int goal)
+        public void sendDeskToRawHeight(int goal)
         {
             initDesk();
             readDeskHeight();
-            int num1 = goal;
-            byte[] b1 = BitConverter.GetBytes(num1);
-            if (BitConverter.IsLittleEndian) Array.Reverse(b1);
-            byte[] result1 = b1;
+            byte[] goalBytes = BitConverter.GetBytes(goal);
+            if (BitConverter.IsLittleEndian) Array.Reverse(goalBytes);
 
-            byte[] a1 = new byte[] { 0x05 };
-            byte[] a2 = result1;
-            byte[] a3 = new byte[] { 0x01, 0x80, 0x01, 0x80, 0x01, 0x80 };
+            byte[] command = new byte[] { 0x05 };
+            byte[] tail = new byte[] { 0x01, 0x80, 0x01, 0x80, 0x01, 0x80 };
 
-            var c = new byte[a1.Length + a2.Length + a3.Length];
+            var report = new byte[command.Length + goalBytes.Length + tail.Length];
 
-            Buffer.BlockCopy(a1, 0, c, 0, a1.Length);
-            Buffer.BlockCopy(a2, 0, c, a1.Length, a2.Length);
-            Buffer.BlockCopy(a3, 0, c, a1.Length + a2.Length, a3.Length);
+            Buffer.BlockCopy(command, 0, report, 0, command.Length);
+            Buffer.BlockCopy(goalBytes, 0, report, command.Length, goalBytes.Length);
+            Buffer.BlockCopy(tail, 0, report, command.Length + goalBytes.Length, tail.Length);
 
-            byte[] output = new byte[] { 0x05, 0x58, 0x02, 0x01, 0x80, 0x01, 0x80, 0x01, 0x80 };
             while (!(totalAmount == goal))
             {
                 for (int i = 0; i < desk_devices_64.Count; i++)
                 {
-                    desk_devices_64[i].WriteFeatureData(c);
+                    desk_devices_64[i].WriteFeatureData(report);
                     byte[] results_1;
                     desk_devices_64[i].ReadFeatureData(out results_1, 0x01);
                     Thread.Sleep(20);
