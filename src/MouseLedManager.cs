@@ -390,12 +390,11 @@ namespace CyreRel
 
         private static byte[] GenerateLedSettingPacket(bool glow, int seconds)
         {
-            byte[] newPacket = new byte[40];
             // The template must be at most 64 bytes (128 hex digits). The caller copies it behind
             // a report ID into a 65-byte buffer, and CopyTo throws ArgumentException if it does
             // not fit.
-            newPacket = StringToByteArray("F0EE750FFB47B757CD6B000000D525470A1F7B867F4432D7016FE618E4D8A157B56E2C0AAC4B53D7E2EE038A82CB74D78A6EBE0A3DCBA5D6236F650BE54A26D6");
-            byte[] packetMiddlePart = new byte[3];
+            byte[] newPacket = StringToByteArray("F0EE750FFB47B757CD6B000000D525470A1F7B867F4432D7016FE618E4D8A157B56E2C0AAC4B53D7E2EE038A82CB74D78A6EBE0A3DCBA5D6236F650BE54A26D6");
+            byte[] packetMiddlePart;
 
             if (!glow)
             {
@@ -462,43 +461,43 @@ namespace CyreRel
 
         private static byte[] GenerateColourPacket(byte red, byte green, byte blue)
         {
-            byte[] newPacket = new byte[40];
             // The same 64-byte limit applies here. Bytes 24 to 36 are replaced by the packed
             // colour below.
-            newPacket = StringToByteArray("126EF70BF7CB3553D96C385AF54BB5D600EEF50B73493A5600000000000000000000000077CB3557006E770AF7CB3557E06D070707C7C555E0E7070207C04559");
+            byte[] newPacket = StringToByteArray("126EF70BF7CB3553D96C385AF54BB5D600EEF50B73493A5600000000000000000000000077CB3557006E770AF7CB3557E06D070707C7C555E0E7070207C04559");
 
-            byte polyColErrCorrect1 = 0xEE;
-            byte polyColErrCorrect2 = 0x96;
-            byte polyColErrCorrect3 = 0x00;
-            byte polyColErrCorrect4 = 0x15;
+            byte redMask1 = 0xEE;
+            byte redMask2 = 0x96;
+            byte redMask3 = 0x00;
+            byte redMask4 = 0x15;
 
-            byte hardCol1 = 0xDC;
-            byte hardCol2 = 0xEF;
-            byte hardCol3 = 0xAE;
-            byte hardCol4 = 0xEE;
-            byte hardCol5 = 0x00;
-            byte hardCol6 = 0x15;
-            byte hardCol7 = 0x6A;
-            byte hardCol8 = 0xDC;
+            byte greenMask1 = 0xDC;
+            byte greenMask2 = 0xEF;
+            byte greenMask3 = 0xAE;
+            byte greenMask4 = 0xEE;
+
+            byte blueMask1 = 0x00;
+            byte blueMask2 = 0x15;
+            byte blueMask3 = 0x6A;
+            byte blueMask4 = 0xDC;
             
 
             // Each channel is XORed with four fixed bytes, and all four results go into the
             // packet. XOR with 0x00 leaves redComb3 equal to red.
-            byte redComb1 = (byte)(red ^ polyColErrCorrect1);
-            byte redComb2 = (byte)(red ^ polyColErrCorrect2);
-            byte redComb3 = (byte)(red ^ polyColErrCorrect3);
-            byte redComb4 = (byte)(red ^ polyColErrCorrect4);
+            byte redComb1 = (byte)(red ^ redMask1);
+            byte redComb2 = (byte)(red ^ redMask2);
+            byte redComb3 = (byte)(red ^ redMask3);
+            byte redComb4 = (byte)(red ^ redMask4);
 
 
-            byte greenComb1 = (byte)(green ^ hardCol1);
-            byte greenComb2 = (byte)(green ^ hardCol2);
-            byte greenComb3 = (byte)(green ^ hardCol3);
-            byte greenComb4 = (byte)(green ^ hardCol4);
+            byte greenComb1 = (byte)(green ^ greenMask1);
+            byte greenComb2 = (byte)(green ^ greenMask2);
+            byte greenComb3 = (byte)(green ^ greenMask3);
+            byte greenComb4 = (byte)(green ^ greenMask4);
 
-            byte blueComb1 = (byte)(blue ^ hardCol5);
-            byte blueComb2 = (byte)(blue ^ hardCol6);
-            byte blueComb3 = (byte)(blue ^ hardCol7);
-            byte blueComb4 = (byte)(blue ^ hardCol8);
+            byte blueComb1 = (byte)(blue ^ blueMask1);
+            byte blueComb2 = (byte)(blue ^ blueMask2);
+            byte blueComb3 = (byte)(blue ^ blueMask3);
+            byte blueComb4 = (byte)(blue ^ blueMask4);
 
 
             byte[] packetMiddlePart = new byte[13];
@@ -839,12 +838,12 @@ namespace CyreRel
                             // Writes the decimal setting's digits as hex nibbles, so 25 becomes 0x25 (2 *
                             // 16 + 5 = 37). Values 0 to 99 give 0x00 to 0x99. From 160 up the result
                             // passes 255 and the byte cast wraps it, so 160 becomes 0.
-                            int decr = blinkRed / 10 * 16 + blinkRed % 10;
-                            int eff = blinkGreen / 10 * 16 + blinkGreen % 10;
-                            int test = blinkBlue / 10 * 16 + blinkBlue % 10;
+                            int redDigits = blinkRed / 10 * 16 + blinkRed % 10;
+                            int greenDigits = blinkGreen / 10 * 16 + blinkGreen % 10;
+                            int blueDigits = blinkBlue / 10 * 16 + blinkBlue % 10;
 
-                            byte[] blk_color_on = new byte[] { 0x01, 0x6e, (byte)decr, (byte)eff, (byte)test, 0x01, 0xff, 0x00 };
-                            Console.WriteLine(eff);
+                            byte[] blk_color_on = new byte[] { 0x01, 0x6e, (byte)redDigits, (byte)greenDigits, (byte)blueDigits, 0x01, 0xff, 0x00 };
+                            Console.WriteLine(greenDigits);
                             for (int i = 0; i < blk_devices_9.Count(); i++)
                             {
                                 for (int j = 0; j < 2; j++)
