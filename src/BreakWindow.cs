@@ -69,7 +69,6 @@ namespace CyreRel
         {
             // All desk buttons are hidden first, so only those setMode turns on are visible, and
             // none when SmartDeskMove is off.
-            string mode = deskSitting;
             standingNow.Visible = false;
             sittingNow.Visible = false;
             moveDeskDown.Visible = false;
@@ -84,22 +83,22 @@ namespace CyreRel
 				switch (Settings.Default.longBreaksToday)
                 {
                     case 0:
-                        setMode(mode, Settings.Default.break1DeskMove);
+                        setMode(deskSitting, Settings.Default.break1DeskMove);
                         break;
                     case 1:
-                        setMode(mode, Settings.Default.break2DeskMove);
+                        setMode(deskSitting, Settings.Default.break2DeskMove);
                         break;
                     case 2:
-                        setMode(mode, Settings.Default.break3DeskMove);
+                        setMode(deskSitting, Settings.Default.break3DeskMove);
                         break;
                     case 3:
-                        setMode(mode, Settings.Default.break4DeskMove);
+                        setMode(deskSitting, Settings.Default.break4DeskMove);
                         break;
                     case 4:
-                        setMode(mode, Settings.Default.break5DeskMove);
+                        setMode(deskSitting, Settings.Default.break5DeskMove);
                         break;
                     default:
-                        setMode(mode, Settings.Default.break5DeskMove);
+                        setMode(deskSitting, Settings.Default.break5DeskMove);
                         break;
                 }
             }
@@ -212,8 +211,7 @@ namespace CyreRel
                 }
                 else if (Settings.Default.break1Type == "rss_feed")
                 {
-                    string url = Settings.Default.break1Rss;
-                    setRSS(url);
+                    setRSS(Settings.Default.break1Rss);
                 }
                 else if (Settings.Default.break1Type == "practifit")
                 {
@@ -230,8 +228,7 @@ namespace CyreRel
                 }
                 else if (Settings.Default.break2Type == "rss_feed")
                 {
-                    string url = Settings.Default.break2Rss;
-                    setRSS(url);
+                    setRSS(Settings.Default.break2Rss);
                 }
                 else if (Settings.Default.break2Type == "practifit")
                 {
@@ -248,8 +245,7 @@ namespace CyreRel
                 }
                 else if (Settings.Default.break3Type == "rss_feed")
                 {
-                    string url = Settings.Default.break3Rss;
-                    setRSS(url);
+                    setRSS(Settings.Default.break3Rss);
                 }
                 else if (Settings.Default.break3Type == "practifit")
                 {
@@ -266,8 +262,7 @@ namespace CyreRel
                 }
                 else if (Settings.Default.break4Type == "rss_feed")
                 {
-                    string url = Settings.Default.break4Rss;
-                    setRSS(url);
+                    setRSS(Settings.Default.break4Rss);
                 }
                 else if (Settings.Default.break4Type == "practifit")
                 {
@@ -284,8 +279,7 @@ namespace CyreRel
                 }
                 else if (Settings.Default.break5Type == "rss_feed")
                 {
-                    string url = Settings.Default.break5Rss;
-                    setRSS(url);
+                    setRSS(Settings.Default.break5Rss);
                 }
                 else if (Settings.Default.break5Type == "practifit")
                 {
@@ -303,8 +297,7 @@ namespace CyreRel
                 }
                 else if (Settings.Default.break1Type == "rss_feed")
                 {
-                    string url = Settings.Default.break1Rss;
-                    setRSS(url);
+                    setRSS(Settings.Default.break1Rss);
                 }
                 else if (Settings.Default.break1Type == "practifit")
                 {
@@ -403,12 +396,12 @@ namespace CyreRel
             int folders = Directory.GetDirectories(mainFolder).Length;
 
             //Randomize a practice
-            Random r = new Random();
+            Random random = new Random();
             // Next excludes its upper bound, so this picks 1 to folders inclusive; with 4
             // subfolders it yields Practice1 to Practice4. With no subfolders Next(1, 1) returns
             // 1.
-            int rInt = r.Next(1, folders + 1); //for ints
-            string practice = "Practice" + rInt;
+            int practiceNumber = random.Next(1, folders + 1);
+            string practice = "Practice" + practiceNumber;
 
             //Set the picture
             string imagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Practices/" + practice + "/" + practice + ".jpg");
@@ -423,9 +416,9 @@ namespace CyreRel
             //Set the text
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Practices/" + practice + "/" + practice + ".json");
             // Code page 1252 is only the fallback; a byte order mark in the file overrides it.
-            using (StreamReader r2 = new StreamReader(path, System.Text.Encoding.GetEncoding(1252), true))
+            using (StreamReader reader = new StreamReader(path, System.Text.Encoding.GetEncoding(1252), true))
             {
-                var json = r2.ReadToEnd();
+                var json = reader.ReadToEnd();
                 var jsonObjects = JObject.Parse(json);
                 Console.WriteLine(jsonObjects);
                 // The file must hold title, necessities and instructions as top-level keys.

@@ -115,9 +115,9 @@ namespace CyreRel
 
         private void textboxDeskMoveUpTime_TextChanged(object sender, EventArgs e)
         {
-            int tmp = input2seconds(textboxDeskMoveUpTime.Text);
+            int seconds = input2seconds(textboxDeskMoveUpTime.Text);
 
-            if (tmp > 0)
+            if (seconds > 0)
             {
                 textboxDeskMoveUpTime.ForeColor = Color.Black;
             }
@@ -130,9 +130,9 @@ namespace CyreRel
 
         private void textboxMoveDeskDownTime_TextChanged(object sender, EventArgs e)
         {
-            int tmp = input2seconds(textboxMoveDeskDownTime.Text);
+            int seconds = input2seconds(textboxMoveDeskDownTime.Text);
 
-            if (tmp > 0)
+            if (seconds > 0)
             {
                 textboxMoveDeskDownTime.ForeColor = Color.Black;
             }

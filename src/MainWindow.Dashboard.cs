@@ -288,15 +288,15 @@ namespace CyreRel
             textBoxTotalUsage.Text = seconds2input(totalMouseUsage);
 
             // UI Progress bars
-            progressbarSmallBreak.Value = (int)((new decimal(100) - ((decimal)timeToSmallBreak / (decimal)Settings.Default.GOsmall_Current) * new decimal(100)));
+            progressbarSmallBreak.Value = (int)(100 - (decimal)timeToSmallBreak / Settings.Default.GOsmall_Current * 100);
             // Each bar shows the elapsed share of its interval: 100 minus remaining over
             // configured length, times 100. With 900 s left of a 3600 s interval the bar shows 100
             // - 25 = 75. The cast to int truncates toward zero. A zero setting makes the decimal
             // division throw. A remaining time above the interval or below zero gives a value
             // outside 0..100, which ProgressBar.Value rejects. Either exception ends this pass in
             // updateDashboard's catch, and the controls after it stay unchanged.
-            progressbarLargeBreak.Value = (int)((new decimal(100) - ((decimal)timeToLargeBreak / (decimal)Settings.Default.GOlarge_Current) * new decimal(100)));
-            progressbarDayLimit.Value = (int)((new decimal(100) - ((decimal)timeToDayLimit / (decimal)Settings.Default.Dailylimit_Current) * new decimal(100)));
+            progressbarLargeBreak.Value = (int)(100 - (decimal)timeToLargeBreak / Settings.Default.GOlarge_Current * 100);
+            progressbarDayLimit.Value = (int)(100 - (decimal)timeToDayLimit / Settings.Default.Dailylimit_Current * 100);
 
             // Points are added from day5 to day1, so they appear left to right in that order. In
             // "dd/MM/yyyy" the slash is the current culture's date separator, so the labels follow
@@ -349,7 +349,7 @@ namespace CyreRel
             // These are the off-phase defaults: a white panel and a black logo. iconCurrent is not
             // reset here, so in fading modes and during the off phase of a blink the tray icon
             // keeps the last coloured icon. Modes outside 0..11 keep these defaults.
-            Color dmouseColor = Color.White;
+            Color panelColor = Color.White;
             logoCurrent = logoBlack;
             if (updateIndicator)
             {
@@ -360,7 +360,7 @@ namespace CyreRel
             }
             if (currentMouseUsageIndicator == (int)indicatorModes.GREEN_ON)
             {
-                dmouseColor = Color.Green;
+                panelColor = Color.Green;
                 logoCurrent = logoGreen;
                 iconCurrent = iconGreen;
             }
@@ -369,7 +369,7 @@ namespace CyreRel
                 // 12 × (0..19) gives 0..228, so the panel steps from full green toward pale green
                 // once per second.
                 int rgb = 12 * milli;
-                dmouseColor = Color.FromArgb(rgb, 255, rgb);
+                panelColor = Color.FromArgb(rgb, 255, rgb);
             }
             else if (currentMouseUsageIndicator == (int)indicatorModes.GREEN_FAST)
             {
@@ -377,7 +377,7 @@ namespace CyreRel
                 // each second.
                 if (((milli / 5) % 2) == 0)
                 {
-                    dmouseColor = Color.Green;
+                    panelColor = Color.Green;
                     logoCurrent = logoGreen;
                     iconCurrent = iconGreen;
                 }
@@ -387,27 +387,27 @@ namespace CyreRel
                 // The colour is on for the first 500 ms of each second and off for the rest.
                 if (milli < 10)
                 {
-                    dmouseColor = Color.Green;
+                    panelColor = Color.Green;
                     logoCurrent = logoGreen;
                     iconCurrent = iconGreen;
                 }
             }
             else if (currentMouseUsageIndicator == (int)indicatorModes.ORANGE_ON)
             {
-                dmouseColor = Color.Orange;
+                panelColor = Color.Orange;
                 logoCurrent = logoOrange;
                 iconCurrent = iconOrange;
             }
             else if (currentMouseUsageIndicator == (int)indicatorModes.ORANGE_GLOW)
             {
                 int rgb = 12 * milli;
-                dmouseColor = Color.FromArgb(255, 255, rgb);
+                panelColor = Color.FromArgb(255, 255, rgb);
             }
             else if (currentMouseUsageIndicator == (int)indicatorModes.ORANGE_FAST)
             {
                 if (((milli / 5) % 2) == 0)
                 {
-                    dmouseColor = Color.Orange;
+                    panelColor = Color.Orange;
                     logoCurrent = logoOrange;
                     iconCurrent = iconOrange;
                 }
@@ -416,27 +416,27 @@ namespace CyreRel
             {
                 if (milli < 10)
                 {
-                    dmouseColor = Color.Orange;
+                    panelColor = Color.Orange;
                     logoCurrent = logoOrange;
                     iconCurrent = iconOrange;
                 }
             }
             else if (currentMouseUsageIndicator == (int)indicatorModes.RED_ON)
             {
-                dmouseColor = Color.Red;
+                panelColor = Color.Red;
                 logoCurrent = logoRed;
                 iconCurrent = iconRed;
             }
             else if (currentMouseUsageIndicator == (int)indicatorModes.RED_GLOW)
             {
                 int rgb = 12 * milli;
-                dmouseColor = Color.FromArgb(255, rgb, rgb);
+                panelColor = Color.FromArgb(255, rgb, rgb);
             }
             else if (currentMouseUsageIndicator == (int)indicatorModes.RED_FAST)
             {
                 if (((milli / 5) % 2) == 0)
                 {
-                    dmouseColor = Color.Red;
+                    panelColor = Color.Red;
                     logoCurrent = logoRed;
                     iconCurrent = iconRed;
                 }
@@ -445,13 +445,13 @@ namespace CyreRel
             {
                 if (milli < 10)
                 {
-                    dmouseColor = Color.Red;
+                    panelColor = Color.Red;
                     logoCurrent = logoRed;
                     iconCurrent = iconRed;
                 }
             }
 
-            panelIndicator.BackColor = dmouseColor;
+            panelIndicator.BackColor = panelColor;
             pictureBox1.Image = logoCurrent;
             notifyIcon1.Icon = iconCurrent;
 

@@ -17,7 +17,7 @@ namespace CyreRel
         /// </summary>
         public static bool Get_Exercise_Enabled
         {
-            get { return SettingsReadWriter.Read<ExerciseSettings>("exercises.json").ExercisesEnabled; }
+            get { return SettingsReadWriter.Read<ExerciseSettings>(Program.ExercisesFile).ExercisesEnabled; }
         }
         /// <summary>
         ///     Gets the shortest break duration.

@@ -476,17 +476,17 @@ namespace CyreRel
             iconOrange = new Icon(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Icons/Logo_orange_tray.ico"));
             iconRed = new Icon(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Icons/Logo_red_tray.ico"));
 
-            String DirNav = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Alerts/");
+            String alertsFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Alerts/");
             // Every file in Alerts/ is offered by file name only. The saved currentSound is
             // selected only if a file with exactly that name is still there; otherwise nothing is
             // selected.
-            String[] Filenames = Directory.GetFiles(DirNav);
-            foreach (String Ph in Filenames)
+            String[] soundFiles = Directory.GetFiles(alertsFolder);
+            foreach (String soundFile in soundFiles)
             {
-                soundSelector.Items.Add(Path.GetFileName(Ph));
-                if (Path.GetFileName(Ph) == Properties.Settings.Default.currentSound)
+                soundSelector.Items.Add(Path.GetFileName(soundFile));
+                if (Path.GetFileName(soundFile) == Properties.Settings.Default.currentSound)
                 {
-                    soundSelector.SelectedItem = Path.GetFileName(Ph);
+                    soundSelector.SelectedItem = Path.GetFileName(soundFile);
                 }
             }
 
@@ -568,11 +568,11 @@ namespace CyreRel
         private void unlock()
         {
             Console.WriteLine("unlock called");
-            Thread statistsThread = new Thread(() => mouseUsageManageStarter())
+            Thread mouseUsageManagerThread = new Thread(() => mouseUsageManageStarter())
             {
                 IsBackground = true,
             };
-            statistsThread.Start();
+            mouseUsageManagerThread.Start();
 
             Thread workThread = new Thread(start)
             {

@@ -624,13 +624,13 @@ namespace CyreRel
 
             int largeLeft = Math.Max(0, goLarge - counterGoLarge);
 
-            int dl = 0;
+            int dayLeft = 0;
             // Stays 0 once the daily limit is reached or passed.
             if (CounterDayLimit < dailyLimit)
-                dl = dailyLimit - CounterDayLimit;
+                dayLeft = dailyLimit - CounterDayLimit;
 
             MainWindow.mouseUsageReportsQueue.Add(
-                new MouseUsageReport(currentMouseUsageIndicator, dayUsed, smallLeft, largeLeft, dl));
+                new MouseUsageReport(currentMouseUsageIndicator, dayUsed, smallLeft, largeLeft, dayLeft));
         }
 
         private void playSound()
